@@ -1,0 +1,22 @@
+namespace QuaneniaSoftware.Windows;
+
+using System.Windows;
+
+/// <summary>Event data for routed events where a dependency object is the arguments.</summary>
+public class DependencyObjectItemRoutedEventArgs : ItemRoutedEventArgs<DependencyObject> {
+
+	/// <summary>Initializes a new instance of the <see cref="DependencyObjectItemRoutedEventArgs"/> class.</summary>
+	/// <param name="item">The item whose value is being reported.</param>
+	public DependencyObjectItemRoutedEventArgs(DependencyObject item) : base(item) { }
+
+	/// <summary>Initializes a new instance of the <see cref="DependencyObjectItemRoutedEventArgs"/> class.</summary>
+	/// <param name="item">The item whose value is being reported.</param>
+	/// <param name="routedEvent">The routed event to raise (when the event is routed).</param>
+	public DependencyObjectItemRoutedEventArgs(DependencyObject item, RoutedEvent routedEvent) : base(item, routedEvent) { }
+
+	/// <summary>Initializes a new instance of the <see cref="DependencyObjectItemRoutedEventArgs"/> class.</summary>
+	/// <param name="item">The item whose value is being reported.</param>
+	/// <param name="routedEvent">The routed event to raise (when the event is routed).</param>
+	/// <param name="source">Object that raised the routed event.</param>
+	public DependencyObjectItemRoutedEventArgs(DependencyObject item, RoutedEvent routedEvent, object source) : base(item, routedEvent, source) { }
+}
