@@ -1,0 +1,9 @@
+// Stand-in: the library calls this class to reveal strings that are hidden on purpose (key ids, tint group names,
+// two window texts and a field name). Decoding them is not done here: each method gives back the text it is handed.
+namespace QuaneniaSoftware.Compatibility;
+
+internal static class DrawingContextWrapper {
+
+	/// <summary>Gives back the text unchanged; the key is not used.</summary>
+	public static string Decode(string text, int key) => text;
+}
