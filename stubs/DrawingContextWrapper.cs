@@ -6,4 +6,13 @@ internal static class DrawingContextWrapper {
 
 	/// <summary>Gives back the text unchanged; the key is not used.</summary>
 	public static string Decode(string text, int key) => text;
+
+	/// <summary>Gives back the text unchanged; the key is not used.</summary>
+	public static string b(string text, int key) => Decode(text, key);
+
+	/// <summary>Gives back the text unchanged; the key is not used.</summary>
+	public static string GetString(string text, int key) => Decode(text, key);
+
+	/// <summary>Gives back the text unchanged; the key is not used.</summary>
+	public static string DecodeString(string text, int key) => Decode(text, key);
 }

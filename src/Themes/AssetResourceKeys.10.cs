@@ -4,8 +4,54 @@ namespace QuaneniaSoftware.Windows.Themes {
 	/// <summary>
 	/// Generated resource keys
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("Quanenia Theme Manager", "1.0.0.0")]
 	public static partial class AssetResourceKeys {
+		private static ResourceKey _listRowHeaderBorderNormalBrushKey;
+		private static ResourceKey _listRowHeaderBorderNormalThicknessKey;
+		private static ResourceKey _listRowHeaderBorderSelectedHoverBrushKey;
+		private static ResourceKey _listRowHeaderBorderSelectedNormalBrushKey;
+		private static ResourceKey _listToggleButtonExpansionBackgroundCheckedBrushKey;
+		private static ResourceKey _listToggleButtonExpansionBackgroundHoverBrushKey;
+		private static ResourceKey _listToggleButtonExpansionBackgroundNormalBrushKey;
+		private static ResourceKey _listToggleButtonExpansionBorderCheckedBrushKey;
+		private static ResourceKey _listToggleButtonExpansionBorderHoverBrushKey;
+		private static ResourceKey _listToggleButtonExpansionBorderNormalBrushKey;
+		private static ResourceKey _listToggleButtonExpansionBorderNormalCornerRadiusKey;
+		private static ResourceKey _listToggleButtonExpansionBorderNormalThicknessKey;
+		private static ResourceKey _listToggleButtonExpansionForegroundCheckedBrushKey;
+		private static ResourceKey _listToggleButtonExpansionForegroundHoverBrushKey;
+		private static ResourceKey _listToggleButtonExpansionForegroundNormalBrushKey;
+		private static ResourceKey _menuBackgroundNormalBrushKey;
+		private static ResourceKey _menuBorderNormalBrushKey;
+		private static ResourceKey _menuEditBackgroundHoverBrushKey;
+		private static ResourceKey _menuEditBackgroundNormalBrushKey;
+		private static ResourceKey _menuForegroundNormalBrushKey;
+		private static ResourceKey _menuHeadingBackgroundNormalBrushKey;
+		private static ResourceKey _menuItemBackgroundDisabledBrushKey;
+		private static ResourceKey _menuItemBackgroundHighlightedBrushKey;
+		private static ResourceKey _menuItemBackgroundNormalBrushKey;
+		private static ResourceKey _menuItemBorderDisabledBrushKey;
+		private static ResourceKey _menuItemBorderHighlightedBrushKey;
+		private static ResourceKey _menuItemBorderNormalBrushKey;
+		private static ResourceKey _menuItemBorderNormalCornerRadiusKey;
+		private static ResourceKey _menuItemBorderNormalThicknessKey;
+		private static ResourceKey _menuItemForegroundDisabledBrushKey;
+		private static ResourceKey _menuItemForegroundHighlightedBrushKey;
+		private static ResourceKey _menuItemForegroundNormalBrushKey;
+		private static ResourceKey _menuItemGlyphBackgroundNormalBrushKey;
+		private static ResourceKey _menuItemGlyphBorderNormalBrushKey;
+		private static ResourceKey _menuItemGlyphBorderNormalCornerRadiusKey;
+		private static ResourceKey _menuItemGlyphBorderNormalThicknessKey;
+		private static ResourceKey _menuItemIconColumnBackgroundNormalBrushKey;
+		private static ResourceKey _menuItemIconColumnBorderNormalBrushKey;
+		private static ResourceKey _menuItemIconColumnBorderNormalThicknessKey;
+		private static ResourceKey _menuItemInnerBorderDisabledBrushKey;
+		private static ResourceKey _menuItemInnerBorderHighlightedBrushKey;
+		private static ResourceKey _menuItemInnerBorderNormalBrushKey;
+		private static ResourceKey _menuItemInnerBorderNormalThicknessKey;
+		private static ResourceKey _menuItemPopupGlyphBackgroundNormalBrushKey;
+		private static ResourceKey _menuPaddingNormalThicknessKey;
+		private static ResourceKey _menuPopupAnchorBackgroundOpenedBrushKey;
+
 
 		/// <summary>
 		/// Key for style property 'ListRowHeaderBorderNormalBrush' (type = Brush)

@@ -3,6 +3,52 @@ using System.Windows;
 
 namespace QuaneniaSoftware.Windows.Themes {
 	public static partial class AssetResourceKeys {
+		private static ResourceKey _progressBarBackgroundNormalBrushKey;
+		private static ResourceKey _progressBarBorderNormalBrushKey;
+		private static ResourceKey _progressBarBorderNormalCornerRadiusKey;
+		private static ResourceKey _progressBarBorderNormalThicknessKey;
+		private static ResourceKey _progressBarElementChromeBorderStyleKey;
+		private static ResourceKey _progressBarForegroundErrorBrushKey;
+		private static ResourceKey _progressBarForegroundNormalBrushKey;
+		private static ResourceKey _progressBarForegroundPausedBrushKey;
+		private static ResourceKey _progressBarHighlightErrorBrushKey;
+		private static ResourceKey _progressBarHighlightNormalBrushKey;
+		private static ResourceKey _progressBarHighlightPausedBrushKey;
+		private static ResourceKey _progressBarInnerBorderNormalBrushKey;
+		private static ResourceKey _progressBarInnerBorderNormalThicknessKey;
+		private static ResourceKey _menuPopupBackgroundNormalBrushKey;
+		private static ResourceKey _menuPopupBorderNormalBrushKey;
+		private static ResourceKey _menuPopupInnerBorderNormalBrushKey;
+		private static ResourceKey _menuSeparatorBackgroundNormalBrushKey;
+		private static ResourceKey _menuSeparatorHighlightNormalBrushKey;
+		private static ResourceKey _navigationBarPopupButtonBackgroundHoverBrushKey;
+		private static ResourceKey _navigationBarPopupButtonBackgroundOpenedBrushKey;
+		private static ResourceKey _navigationBarSplitterBackgroundNormalBrushKey;
+		private static ResourceKey _navigationPaneHeaderBackgroundHoverBrushKey;
+		private static ResourceKey _navigationPaneHeaderBackgroundSelectedHoverBrushKey;
+		private static ResourceKey _navigationPaneHeaderBackgroundSelectedNormalBrushKey;
+		private static ResourceKey _navigationPaneHeaderBorderHoverBrushKey;
+		private static ResourceKey _navigationPaneHeaderBorderSelectedHoverBrushKey;
+		private static ResourceKey _navigationPaneHeaderBorderSelectedNormalBrushKey;
+		private static ResourceKey _navigationPaneHeaderForegroundHoverBrushKey;
+		private static ResourceKey _navigationPaneHeaderForegroundNormalBrushKey;
+		private static ResourceKey _navigationPaneHeaderHighlightHoverBrushKey;
+		private static ResourceKey _navigationPaneHeaderHighlightSelectedHoverBrushKey;
+		private static ResourceKey _navigationPaneHeaderHighlightSelectedNormalBrushKey;
+		private static ResourceKey _navigationPaneHeaderInnerBorderHoverBrushKey;
+		private static ResourceKey _navigationPaneHeaderInnerBorderSelectedHoverBrushKey;
+		private static ResourceKey _navigationPaneHeaderInnerBorderSelectedNormalBrushKey;
+		private static ResourceKey _popupBackgroundNormalBrushKey;
+		private static ResourceKey _popupBorderNormalBrushKey;
+		private static ResourceKey _popupBorderNormalThicknessKey;
+		private static ResourceKey _popupGalleryFilterBackgroundNormalBrushKey;
+		private static ResourceKey _popupGalleryFilterForegroundHoverBrushKey;
+		private static ResourceKey _popupGalleryFilterForegroundNormalBrushKey;
+		private static ResourceKey _popupGripperBackgroundNormalBrushKey;
+		private static ResourceKey _popupGripperBorderNormalBrushKey;
+		private static ResourceKey _popupGripperForegroundNormalBrushKey;
+		private static ResourceKey _popupGripperHighlightNormalBrushKey;
+
 
 		#region ProgressBarBackgroundNormalBrushKey
 

@@ -7,6 +7,53 @@ namespace QuaneniaSoftware.Windows.Themes {
 	/// Provides access to the theme resource keys for asset-based resources.
 	/// </summary>
 	public static partial class AssetResourceKeys {
+		private static ResourceKey _progressBarIsContinuousBooleanKey;
+		private static ResourceKey _progressBarIsGlassEnabledBooleanKey;
+		private static ResourceKey _progressBarPaddingNormalThicknessKey;
+		private static ResourceKey _progressBarUseHighlightForIndeterminateIndicatorBooleanKey;
+		private static ResourceKey _quickAccessToolBarButtonMinHeightNormalDoubleKey;
+		private static ResourceKey _quickAccessToolBarButtonMinWidthNormalDoubleKey;
+		private static ResourceKey _raftingWindowBorderActiveBrushKey;
+		private static ResourceKey _raftingWindowBorderInactiveBrushKey;
+		private static ResourceKey _raftingWindowBorderNormalCornerRadiusKey;
+		private static ResourceKey _ratingItemBackgroundActiveBrushKey;
+		private static ResourceKey _ratingItemBackgroundAverageBrushKey;
+		private static ResourceKey _ratingItemBackgroundNormalBrushKey;
+		private static ResourceKey _ratingItemBackgroundSelectedBrushKey;
+		private static ResourceKey _ratingItemBorderActiveBrushKey;
+		private static ResourceKey _ratingItemBorderAverageBrushKey;
+		private static ResourceKey _ratingItemBorderNormalBrushKey;
+		private static ResourceKey _ratingItemBorderSelectedBrushKey;
+		private static ResourceKey _ribbonBackgroundNormalBrushKey;
+		private static ResourceKey _ribbonGroupBackgroundHoverBrushKey;
+		private static ResourceKey _ribbonGroupBackgroundPressedBrushKey;
+		private static ResourceKey _ribbonGroupBorderHoverBrushKey;
+		private static ResourceKey _ribbonGroupForegroundNormalBrushKey;
+		private static ResourceKey _ribbonGroupPopupGlyphBackgroundNormalBrushKey;
+		private static ResourceKey _ribbonGroupSeparatorBackgroundNormalBrushKey;
+		private static ResourceKey _ribbonGroupSeparatorMarginNormalThicknessKey;
+		private static ResourceKey _ribbonGroupSeparatorOpacityMaskNormalBrushKey;
+		private static ResourceKey _ribbonSeparatorBackgroundNormalBrushKey;
+		private static ResourceKey _ribbonSeparatorBorderNormalBrushKey;
+		private static ResourceKey _ribbonSeparatorBorderNormalThicknessKey;
+		private static ResourceKey _ribbonSeparatorOpacityMaskNormalBrushKey;
+		private static ResourceKey _ribbonTabControlBackgroundNormalBrushKey;
+		private static ResourceKey _ribbonTabControlBorderNormalBrushKey;
+		private static ResourceKey _ribbonTabControlBorderNormalThicknessKey;
+		private static ResourceKey _ribbonTabItemBackgroundFocusedBrushKey;
+		private static ResourceKey _ribbonTabItemBackgroundHoverBrushKey;
+		private static ResourceKey _ribbonTabItemBackgroundSelectedBrushKey;
+		private static ResourceKey _ribbonTabItemBorderFocusedBrushKey;
+		private static ResourceKey _ribbonTabItemBorderHoverBrushKey;
+		private static ResourceKey _ribbonTabItemBorderSelectedBrushKey;
+		private static ResourceKey _ribbonTabItemForegroundHoverBrushKey;
+		private static ResourceKey _ribbonTabItemForegroundNormalBrushKey;
+		private static ResourceKey _ribbonTabItemForegroundSelectedBrushKey;
+		private static ResourceKey _ribbonTabItemInnerBorderFocusedBrushKey;
+		private static ResourceKey _ribbonTabItemInnerBorderHoverBrushKey;
+		private static ResourceKey _ribbonTabSeparatorBackgroundNormalBrushKey;
+		private static ResourceKey _ribbonToolBarTrayBackgroundNormalBrushKey;
+
 		
 		/// <summary>
 		/// Gets a <see cref="ResourceKey"/> for a ProgressBar IsContinuous Boolean.

@@ -6,6 +6,50 @@ namespace QuaneniaSoftware.Windows.Themes
     /// Contains a list of <see cref="ResourceKey"/> instances associated with Asset resources.
     /// </summary>
     public static partial class AssetResourceKeys {
+        private static ResourceKey RibbonToolBarTrayBorderNormalBrushKeyField;
+        private static ResourceKey RibbonToolBarTrayInnerBorderNormalBrushKeyField;
+        private static ResourceKey ScrollBarButtonBorderDisabledBrushKeyField;
+        private static ResourceKey ScrollBarButtonBorderHoverBrushKeyField;
+        private static ResourceKey ScrollBarButtonBorderNormalBrushKeyField;
+        private static ResourceKey ScrollBarButtonBorderNormalCornerRadiusKeyField;
+        private static ResourceKey ScrollBarButtonBorderNormalThicknessKeyField;
+        private static ResourceKey ScrollBarButtonBorderPressedBrushKeyField;
+        private static ResourceKey ScrollBarButtonElementChromeBorderStyleKeyField;
+        private static ResourceKey ScrollBarButtonGlyphBackgroundDisabledBrushKeyField;
+        private static ResourceKey ScrollBarButtonGlyphBackgroundHoverBrushKeyField;
+        private static ResourceKey ScrollBarButtonGlyphBackgroundNormalBrushKeyField;
+        private static ResourceKey ScrollBarButtonGlyphBackgroundPressedBrushKeyField;
+        private static ResourceKey ScrollBarButtonGlyphUseAlternateGeometryBooleanKeyField;
+        private static ResourceKey ScrollBarButtonHighlightDisabledBrushKeyField;
+        private static ResourceKey ScrollBarButtonHighlightHoverBrushKeyField;
+        private static ResourceKey ScrollBarButtonHighlightNormalBrushKeyField;
+        private static ResourceKey ScrollBarButtonHighlightPressedBrushKeyField;
+        private static ResourceKey ScrollBarButtonHorizontalBackgroundDisabledBrushKeyField;
+        private static ResourceKey ScrollBarButtonHorizontalBackgroundHoverBrushKeyField;
+        private static ResourceKey ScrollBarButtonHorizontalBackgroundNormalBrushKeyField;
+        private static ResourceKey ScrollBarButtonHorizontalBackgroundPressedBrushKeyField;
+        private static ResourceKey ScrollBarButtonInnerBorderDisabledBrushKeyField;
+        private static ResourceKey ScrollBarButtonInnerBorderHoverBrushKeyField;
+        private static ResourceKey ScrollBarButtonInnerBorderNormalBrushKeyField;
+        private static ResourceKey ScrollBarButtonInnerBorderPressedBrushKeyField;
+        private static ResourceKey ScrollBarButtonVerticalBackgroundDisabledBrushKeyField;
+        private static ResourceKey ScrollBarButtonVerticalBackgroundHoverBrushKeyField;
+        private static ResourceKey ScrollBarButtonVerticalBackgroundNormalBrushKeyField;
+        private static ResourceKey ScrollBarButtonVerticalBackgroundPressedBrushKeyField;
+        private static ResourceKey ScrollBarHorizontalBackgroundDisabledBrushKeyField;
+        private static ResourceKey ScrollBarHorizontalBackgroundNormalBrushKeyField;
+        private static ResourceKey ScrollBarHorizontalBackgroundPressedBrushKeyField;
+        private static ResourceKey ScrollBarHorizontalPaddingNormalThicknessKeyField;
+        private static ResourceKey ScrollBarIsTransparencyModeEnabledBooleanKeyField;
+        private static ResourceKey ScrollBarThumbGlyphBackgroundHoverBrushKeyField;
+        private static ResourceKey ScrollBarThumbGlyphBackgroundNormalBrushKeyField;
+        private static ResourceKey ScrollBarThumbGlyphBackgroundPressedBrushKeyField;
+        private static ResourceKey ScrollBarThumbGlyphHighlightNormalBrushKeyField;
+        private static ResourceKey ScrollBarThumbGlyphUseAlternateGeometryBooleanKeyField;
+        private static ResourceKey ScrollBarVerticalBackgroundDisabledBrushKeyField;
+        private static ResourceKey ScrollBarVerticalBackgroundNormalBrushKeyField;
+        private static ResourceKey ScrollBarVerticalBackgroundPressedBrushKeyField;
+
 		
 		#region Public Properties
 		

@@ -5,6 +5,52 @@ namespace QuaneniaSoftware.Windows.Themes {
     ///Provides resource keys.
     ///</summary>
     public static partial class AssetResourceKeys {
+        private static System.Windows.ResourceKey qt;
+        private static System.Windows.ResourceKey qu;
+        private static System.Windows.ResourceKey qv;
+        private static System.Windows.ResourceKey qw;
+        private static System.Windows.ResourceKey qx;
+        private static System.Windows.ResourceKey qy;
+        private static System.Windows.ResourceKey qz;
+        private static System.Windows.ResourceKey ra;
+        private static System.Windows.ResourceKey rb;
+        private static System.Windows.ResourceKey rd;
+        private static System.Windows.ResourceKey re;
+        private static System.Windows.ResourceKey rf;
+        private static System.Windows.ResourceKey rg;
+        private static System.Windows.ResourceKey rh;
+        private static System.Windows.ResourceKey ri;
+        private static System.Windows.ResourceKey rj;
+        private static System.Windows.ResourceKey rk;
+        private static System.Windows.ResourceKey rl;
+        private static System.Windows.ResourceKey rm;
+        private static System.Windows.ResourceKey rn;
+        private static System.Windows.ResourceKey ro;
+        private static System.Windows.ResourceKey rp;
+        private static System.Windows.ResourceKey rq;
+        private static System.Windows.ResourceKey rr;
+        private static System.Windows.ResourceKey rs;
+        private static System.Windows.ResourceKey rt;
+        private static System.Windows.ResourceKey ru;
+        private static System.Windows.ResourceKey rv;
+        private static System.Windows.ResourceKey rw;
+        private static System.Windows.ResourceKey rx;
+        private static System.Windows.ResourceKey ry;
+        private static System.Windows.ResourceKey rz;
+        private static System.Windows.ResourceKey sa;
+        private static System.Windows.ResourceKey sb;
+        private static System.Windows.ResourceKey sc;
+        private static System.Windows.ResourceKey sd;
+        private static System.Windows.ResourceKey se;
+        private static System.Windows.ResourceKey ᥐ;
+        private static System.Windows.ResourceKey ᥑ;
+        private static System.Windows.ResourceKey ᥒ;
+        private static System.Windows.ResourceKey ᥓ;
+        private static System.Windows.ResourceKey ᥔ;
+        private static System.Windows.ResourceKey ᥕ;
+        private static System.Windows.ResourceKey ᥖ;
+        private static System.Windows.ResourceKey ᥗ;
+
         
         public static System.Windows.ResourceKey ScrollBarVerticalPaddingNormalThicknessKey {
             get {

@@ -7,6 +7,49 @@ namespace QuaneniaSoftware.Windows.Themes {
 	/// <summary>Provides access to the resource keys that specify the metadata for theme assets.</summary>
 	/// 
 	public static partial class AssetResourceKeys {
+		private static ResourceKey sliderThumbVerticalInnerBorderDisabledBrushKey;
+		private static ResourceKey sliderThumbVerticalInnerBorderFocusedBrushKey;
+		private static ResourceKey sliderThumbVerticalInnerBorderHoverBrushKey;
+		private static ResourceKey sliderThumbVerticalInnerBorderNormalBrushKey;
+		private static ResourceKey sliderThumbVerticalInnerBorderPressedBrushKey;
+		private static ResourceKey sliderTrackHorizontalBackgroundNormalBrushKey;
+		private static ResourceKey sliderTrackHorizontalBorderNormalBrushKey;
+		private static ResourceKey sliderTrackVerticalBackgroundNormalBrushKey;
+		private static ResourceKey sliderTrackVerticalBorderNormalBrushKey;
+		private static ResourceKey standardMdiBackgroundNormalBrushKey;
+		private static ResourceKey standardMdiBorderNormalBrushKey;
+		private static ResourceKey standardMdiBorderNormalThicknessKey;
+		private static ResourceKey standardMdiElementChromeBorderStyleKey;
+		private static ResourceKey statusBarBackgroundNormalBrushKey;
+		private static ResourceKey statusBarBorderNormalBrushKey;
+		private static ResourceKey statusBarBorderNormalThicknessKey;
+		private static ResourceKey statusBarButtonGroupBackgroundNormalBrushKey;
+		private static ResourceKey statusBarButtonGroupBorderNormalBrushKey;
+		private static ResourceKey statusBarForegroundNormalBrushKey;
+		private static ResourceKey statusBarGripperForegroundNormalBrushKey;
+		private static ResourceKey statusBarGripperHighlightNormalBrushKey;
+		private static ResourceKey statusBarInnerBorderNormalBrushKey;
+		private static ResourceKey statusBarItemBackgroundNormalBrushKey;
+		private static ResourceKey statusBarItemPaddingNormalThicknessKey;
+		private static ResourceKey statusBarSeparatorBackgroundNormalBrushKey;
+		private static ResourceKey statusBarSeparatorBorderNormalBrushKey;
+		private static ResourceKey statusBarSeparatorBorderNormalThicknessKey;
+		private static ResourceKey statusBarSeparatorOpacityMaskNormalBrushKey;
+		private static ResourceKey statusBarSliderThumbForegroundNormalBrushKey;
+		private static ResourceKey statusBarSliderThumbHorizontalBackgroundNormalBrushKey;
+		private static ResourceKey statusBarSliderThumbHorizontalBorderNormalBrushKey;
+		private static ResourceKey statusBarSliderThumbHorizontalHighlightNormalBrushKey;
+		private static ResourceKey statusBarSliderTrackHorizontalBackgroundNormalBrushKey;
+		private static ResourceKey statusBarUseMonochromeImagesBooleanKey;
+		private static ResourceKey tabbedMdiContainerTabControlBackgroundActiveFocusedBrushKey;
+		private static ResourceKey tabbedMdiContainerTabControlBackgroundActiveNormalBrushKey;
+		private static ResourceKey tabbedMdiContainerTabControlBackgroundInactiveNormalBrushKey;
+		private static ResourceKey tabbedMdiContainerTabControlBorderHighlightedCornerRadiusKey;
+		private static ResourceKey tabbedMdiContainerTabControlBorderNormalThicknessKey;
+		private static ResourceKey tabbedMdiContainerTabControlForegroundNormalBrushKey;
+		private static ResourceKey tabbedMdiContainerTabControlHeaderBottomMarginNormalThicknessKey;
+		private static ResourceKey tabbedMdiContainerTabControlHeaderTopMarginNormalThicknessKey;
+
 		public static ResourceKey SliderThumbVerticalInnerBorderDisabledBrushKey {
 			get {
 				if (sliderThumbVerticalInnerBorderDisabledBrushKey == null)

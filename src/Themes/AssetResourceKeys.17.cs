@@ -8,9 +8,58 @@ namespace QuaneniaSoftware.Windows.Themes
 	/// <summary>
   /// Provides predefined resource keys used by the theme.
   /// </summary>
-	[GeneratedCode("Quanenia Theme Manager", "1.0.0.0")]
 	public static partial class AssetResourceKeys
 	{
+		private static ResourceKey tabControlBorderNormalThicknessKey;
+		private static ResourceKey tabControlBottomBackgroundNormalBrushKey;
+		private static ResourceKey tabControlElementChromeBorderStyleKey;
+		private static ResourceKey tabControlHeaderBottomMarginNormalThicknessKey;
+		private static ResourceKey tabControlHeaderLeftMarginNormalThicknessKey;
+		private static ResourceKey tabControlHeaderRightMarginNormalThicknessKey;
+		private static ResourceKey tabControlHeaderTopMarginNormalThicknessKey;
+		private static ResourceKey tabControlHighlightNormalBrushKey;
+		private static ResourceKey tabControlLeftBackgroundNormalBrushKey;
+		private static ResourceKey tabControlNewTabButtonForegroundNormalBrushKey;
+		private static ResourceKey tabControlPaddingNormalThicknessKey;
+		private static ResourceKey tabControlRightBackgroundNormalBrushKey;
+		private static ResourceKey tabControlTopBackgroundNormalBrushKey;
+		private static ResourceKey tabItemBackgroundDisabledBrushKey;
+		private static ResourceKey tabItemBackgroundHoverBrushKey;
+		private static ResourceKey tabItemBackgroundNormalBrushKey;
+		private static ResourceKey tabItemBackgroundSelectedHoverBrushKey;
+		private static ResourceKey tabItemBackgroundSelectedNormalBrushKey;
+		private static ResourceKey tabItemBorderDisabledBrushKey;
+		private static ResourceKey tabItemBorderHoverBrushKey;
+		private static ResourceKey tabItemBorderNormalBrushKey;
+		private static ResourceKey tabItemBorderNormalCornerRadiusKey;
+		private static ResourceKey tabItemBorderNormalThicknessKey;
+		private static ResourceKey tabItemBorderSelectedHoverBrushKey;
+		private static ResourceKey tabItemBorderSelectedNormalBrushKey;
+		private static ResourceKey tabItemHighlightDisabledBrushKey;
+		private static ResourceKey tabItemHighlightHoverBrushKey;
+		private static ResourceKey tabItemHighlightNormalBrushKey;
+		private static ResourceKey tabItemHighlightSelectedHoverBrushKey;
+		private static ResourceKey tabItemHighlightSelectedNormalBrushKey;
+		private static ResourceKey tabItemPaddingNormalThicknessKey;
+		private static ResourceKey taskCardBackgroundNormalBrushKey;
+		private static ResourceKey taskCardBorderNormalBrushKey;
+		private static ResourceKey taskCardBorderNormalThicknessKey;
+		private static ResourceKey taskColumnBackgroundNormalBrushKey;
+		private static ResourceKey taskColumnBorderNormalBrushKey;
+		private static ResourceKey taskColumnBorderNormalThicknessKey;
+		private static ResourceKey themeNameStringKey;
+		private static ResourceKey thumbBackgroundNormalBrushKey;
+		private static ResourceKey thumbBorderDarkDarkNormalBrushKey;
+		private static ResourceKey thumbBorderDarkNormalBrushKey;
+		private static ResourceKey thumbBorderLightLightNormalBrushKey;
+		private static ResourceKey thumbBorderLightNormalBrushKey;
+		private static ResourceKey toolBarBorderNormalCornerRadiusKey;
+		private static ResourceKey toolBarBorderNormalThicknessKey;
+		private static ResourceKey toolBarButtonBackgroundCheckedHoverBrushKey;
+		private static ResourceKey toolBarButtonBackgroundCheckedNormalBrushKey;
+		private static ResourceKey toolBarButtonBackgroundDisabledBrushKey;
+		private static ResourceKey toolBarButtonBackgroundHoverBrushKey;
+
 		/// <summary>
     /// Gets a thickness depicting the thickness of a tab control for the Normal visual state.
     /// </summary>

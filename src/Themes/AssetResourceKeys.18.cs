@@ -8,6 +8,49 @@ using System.Windows;
 
 namespace QuaneniaSoftware.Windows.Themes {
     public static partial class AssetResourceKeys {
+        private static System.Windows.ResourceKey toolWindowContainerTabItemBorderNormalBrushKey;
+        private static System.Windows.ResourceKey toolWindowContainerTabItemBorderNormalCornerRadiusKey;
+        private static System.Windows.ResourceKey toolWindowContainerTabItemBorderNormalThicknessKey;
+        private static System.Windows.ResourceKey toolWindowContainerTabItemBorderSelectedBrushKey;
+        private static System.Windows.ResourceKey toolWindowContainerTabItemBottomMarginNormalThicknessKey;
+        private static System.Windows.ResourceKey toolWindowContainerTabItemForegroundHoverBrushKey;
+        private static System.Windows.ResourceKey toolWindowContainerTabItemForegroundNormalBrushKey;
+        private static System.Windows.ResourceKey toolWindowContainerTabItemForegroundSelectedBrushKey;
+        private static System.Windows.ResourceKey toolWindowContainerTabItemSpacingNormalDoubleKey;
+        private static System.Windows.ResourceKey toolWindowContainerTabItemTopMarginNormalThicknessKey;
+        private static System.Windows.ResourceKey toolWindowTitleBarButtonBorderNormalCornerRadiusKey;
+        private static System.Windows.ResourceKey windowBackgroundNormalBrushKey;
+        private static System.Windows.ResourceKey windowBorderActiveBrushKey;
+        private static System.Windows.ResourceKey windowBorderInactiveBrushKey;
+        private static System.Windows.ResourceKey windowBorderNormalCornerRadiusKey;
+        private static System.Windows.ResourceKey windowBorderNormalThicknessKey;
+        private static System.Windows.ResourceKey windowBorderOuterGlowNormalThicknessKey;
+        private static System.Windows.ResourceKey windowControlBorderNormalCornerRadiusKey;
+        private static System.Windows.ResourceKey windowForegroundNormalBrushKey;
+        private static System.Windows.ResourceKey windowGlassExtensionBackgroundActiveBrushKey;
+        private static System.Windows.ResourceKey windowHasOuterGlowBooleanKey;
+        private static System.Windows.ResourceKey windowInnerBorderBottomActiveBrushKey;
+        private static System.Windows.ResourceKey windowInnerBorderBottomInactiveBrushKey;
+        private static System.Windows.ResourceKey windowInnerBorderLeftActiveBrushKey;
+        private static System.Windows.ResourceKey windowInnerBorderLeftInactiveBrushKey;
+        private static System.Windows.ResourceKey windowInnerBorderRightActiveBrushKey;
+        private static System.Windows.ResourceKey windowInnerBorderRightInactiveBrushKey;
+        private static System.Windows.ResourceKey windowInnerBorderTopActiveBrushKey;
+        private static System.Windows.ResourceKey windowInnerBorderTopInactiveBrushKey;
+        private static System.Windows.ResourceKey windowIsGlassEnabledBooleanKey;
+        private static System.Windows.ResourceKey windowNonGlassExtensionBackgroundActiveBrushKey;
+        private static System.Windows.ResourceKey windowNonGlassExtensionBackgroundInactiveBrushKey;
+        private static System.Windows.ResourceKey windowResizeBorderNormalThicknessKey;
+        private static System.Windows.ResourceKey windowTitleBarBackgroundActiveBrushKey;
+        private static System.Windows.ResourceKey windowTitleBarBackgroundInactiveBrushKey;
+        private static System.Windows.ResourceKey windowTitleBarButtonAlternateBackgroundActiveDisabledBrushKey;
+        private static System.Windows.ResourceKey windowTitleBarButtonAlternateBackgroundActiveHoverBrushKey;
+        private static System.Windows.ResourceKey windowTitleBarButtonAlternateBackgroundActiveNormalBrushKey;
+        private static System.Windows.ResourceKey windowTitleBarButtonAlternateBackgroundActivePressedBrushKey;
+        private static System.Windows.ResourceKey windowTitleBarButtonAlternateBackgroundInactiveDisabledBrushKey;
+        private static System.Windows.ResourceKey windowTitleBarButtonAlternateBackgroundInactiveNormalBrushKey;
+        private static System.Windows.ResourceKey windowTitleBarButtonAlternateBorderActiveDisabledBrushKey;
+
         public static System.Windows.ResourceKey ToolWindowContainerTabItemBorderNormalBrushKey {
             get {
                 return toolWindowContainerTabItemBorderNormalBrushKey ?? (toolWindowContainerTabItemBorderNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), "ToolWindowContainerTabItemBorderNormalBrushKey"));

@@ -3,6 +3,49 @@ namespace QuaneniaSoftware.Windows.Themes {
 	/// Provides access to resource keys to provide certain complex types that can be created based upon a theme's resource references.
 	/// </summary>
 	public static partial class AssetResourceKeys {
+		private static System.Windows.ResourceKey xb;
+		private static System.Windows.ResourceKey xc;
+		private static System.Windows.ResourceKey xd;
+		private static System.Windows.ResourceKey xe;
+		private static System.Windows.ResourceKey xf;
+		private static System.Windows.ResourceKey xg;
+		private static System.Windows.ResourceKey xh;
+		private static System.Windows.ResourceKey xi;
+		private static System.Windows.ResourceKey xj;
+		private static System.Windows.ResourceKey xk;
+		private static System.Windows.ResourceKey xl;
+		private static System.Windows.ResourceKey xm;
+		private static System.Windows.ResourceKey xn;
+		private static System.Windows.ResourceKey xo;
+		private static System.Windows.ResourceKey xp;
+		private static System.Windows.ResourceKey xq;
+		private static System.Windows.ResourceKey xr;
+		private static System.Windows.ResourceKey xs;
+		private static System.Windows.ResourceKey xt;
+		private static System.Windows.ResourceKey xu;
+		private static System.Windows.ResourceKey xv;
+		private static System.Windows.ResourceKey xw;
+		private static System.Windows.ResourceKey xx;
+		private static System.Windows.ResourceKey xy;
+		private static System.Windows.ResourceKey xz;
+		private static System.Windows.ResourceKey ya;
+		private static System.Windows.ResourceKey yb;
+		private static System.Windows.ResourceKey yc;
+		private static System.Windows.ResourceKey yd;
+		private static System.Windows.ResourceKey ye;
+		private static System.Windows.ResourceKey yf;
+		private static System.Windows.ResourceKey yg;
+		private static System.Windows.ResourceKey yh;
+		private static System.Windows.ResourceKey yi;
+		private static System.Windows.ResourceKey yj;
+		private static System.Windows.ResourceKey yk;
+		private static System.Windows.ResourceKey ᪧ;
+		private static System.Windows.ResourceKey yl;
+		private static System.Windows.ResourceKey ym;
+		private static System.Windows.ResourceKey yn;
+		private static System.Windows.ResourceKey yo;
+		private static System.Windows.ResourceKey yp;
+
 		#region Static Members
   #region WindowTitleBarButtonForegroundActivePressedBrushKey
 

@@ -3,6 +3,52 @@ using QuaneniaSoftware.Compatibility;
 
 namespace QuaneniaSoftware.Windows.Themes {
 	public static partial class AssetResourceKeys {
+		private static ResourceKey ᜭ;
+		private static ResourceKey ᜮ;
+		private static ResourceKey ᜯ;
+		private static ResourceKey ᜰ;
+		private static ResourceKey ᜱ;
+		private static ResourceKey jm;
+		private static ResourceKey jn;
+		private static ResourceKey jo;
+		private static ResourceKey jp;
+		private static ResourceKey jq;
+		private static ResourceKey jr;
+		private static ResourceKey js;
+		private static ResourceKey jt;
+		private static ResourceKey ju;
+		private static ResourceKey jv;
+		private static ResourceKey jw;
+		private static ResourceKey jx;
+		private static ResourceKey jy;
+		private static ResourceKey jz;
+		private static ResourceKey ᝀ;
+		private static ResourceKey ᝁ;
+		private static ResourceKey ᝂ;
+		private static ResourceKey ᝃ;
+		private static ResourceKey ᝄ;
+		private static ResourceKey ᝅ;
+		private static ResourceKey ᝆ;
+		private static ResourceKey ᝇ;
+		private static ResourceKey ᝈ;
+		private static ResourceKey ᝉ;
+		private static ResourceKey ᝊ;
+		private static ResourceKey ᝋ;
+		private static ResourceKey ᝌ;
+		private static ResourceKey ᝍ;
+		private static ResourceKey ᝎ;
+		private static ResourceKey ᝏ;
+		private static ResourceKey ᝐ;
+		private static ResourceKey ᝑ;
+		private static ResourceKey ka;
+		private static ResourceKey kb;
+		private static ResourceKey kc;
+		private static ResourceKey kd;
+		private static ResourceKey ke;
+		private static ResourceKey kf;
+		private static ResourceKey kg;
+		private static ResourceKey kh;
+
 		/// <summary>Gets the key for the corner radius for the normal state.</summary>
 		public static ResourceKey AutoHideTabItemBorderNormalCornerRadiusKey {
 			get {

@@ -2,8 +2,56 @@ namespace QuaneniaSoftware.Windows.Themes {
 	/// <summary>
 	///		Represents a helper class access to theme asset resources.
 	/// </summary>
-	[global::System.CodeDom.Compiler.GeneratedCodeAttribute("Quanenia Theme Manager", "1.0.0.0")]
 	public static partial class AssetResourceKeys {
+		private static global::System.Windows.ResourceKey ki;
+		private static global::System.Windows.ResourceKey kj;
+		private static global::System.Windows.ResourceKey kk;
+		private static global::System.Windows.ResourceKey kl;
+		private static global::System.Windows.ResourceKey km;
+		private static global::System.Windows.ResourceKey kn;
+		private static global::System.Windows.ResourceKey ᝠ;
+		private static global::System.Windows.ResourceKey ᝡ;
+		private static global::System.Windows.ResourceKey ᝢ;
+		private static global::System.Windows.ResourceKey ᝣ;
+		private static global::System.Windows.ResourceKey ᝤ;
+		private static global::System.Windows.ResourceKey ᝥ;
+		private static global::System.Windows.ResourceKey ᝦ;
+		private static global::System.Windows.ResourceKey ᝧ;
+		private static global::System.Windows.ResourceKey ᝨ;
+		private static global::System.Windows.ResourceKey ᝩ;
+		private static global::System.Windows.ResourceKey ᝪ;
+		private static global::System.Windows.ResourceKey ᝫ;
+		private static global::System.Windows.ResourceKey ᝬ;
+		private static global::System.Windows.ResourceKey ko;
+		private static global::System.Windows.ResourceKey ᝮ;
+		private static global::System.Windows.ResourceKey ᝯ;
+		private static global::System.Windows.ResourceKey ᝰ;
+		private static global::System.Windows.ResourceKey kp;
+		private static global::System.Windows.ResourceKey kq;
+		private static global::System.Windows.ResourceKey kr;
+		private static global::System.Windows.ResourceKey ks;
+		private static global::System.Windows.ResourceKey kt;
+		private static global::System.Windows.ResourceKey ku;
+		private static global::System.Windows.ResourceKey kv;
+		private static global::System.Windows.ResourceKey kw;
+		private static global::System.Windows.ResourceKey kx;
+		private static global::System.Windows.ResourceKey ky;
+		private static global::System.Windows.ResourceKey kz;
+		private static global::System.Windows.ResourceKey la;
+		private static global::System.Windows.ResourceKey lb;
+		private static global::System.Windows.ResourceKey lc;
+		private static global::System.Windows.ResourceKey ld;
+		private static global::System.Windows.ResourceKey ក;
+		private static global::System.Windows.ResourceKey ខ;
+		private static global::System.Windows.ResourceKey គ;
+		private static global::System.Windows.ResourceKey ឃ;
+		private static global::System.Windows.ResourceKey ង;
+		private static global::System.Windows.ResourceKey ច;
+		private static global::System.Windows.ResourceKey ឆ;
+		private static global::System.Windows.ResourceKey ជ;
+		private static global::System.Windows.ResourceKey ឈ;
+		private static global::System.Windows.ResourceKey ញ;
+
 		/// <summary>
 		///		Gets the resource key for BulletGlyphBorderIndeterminateNormalBrush.
 		/// </summary>

@@ -5,6 +5,56 @@ namespace QuaneniaSoftware.Windows.Themes {
 	/// Provides the resource keys for resources contained in theme-specific assets.
 	/// </summary>
 	public static partial class AssetResourceKeys {
+		private static ResourceKey ButtonInnerBorderHoverBrush;
+		private static ResourceKey ButtonInnerBorderNormalBrush;
+		private static ResourceKey ButtonInnerBorderNormalThickness;
+		private static ResourceKey ButtonInnerBorderPressedBrush;
+		private static ResourceKey ButtonIsAnimationEnabledBoolean;
+		private static ResourceKey ButtonLightBackgroundNormalBrush;
+		private static ResourceKey ButtonPaddingNormalThickness;
+		private static ResourceKey ChartAxisBaselineForegroundNormalBrush;
+		private static ResourceKey ChartAxisTickMajorForegroundNormalBrush;
+		private static ResourceKey ChartAxisTickMinorForegroundNormalBrush;
+		private static ResourceKey ChartBackgroundNormalBrush;
+		private static ResourceKey ChartBorderNormalBrush;
+		private static ResourceKey ChartBoxPlotBackgroundNormalBrush;
+		private static ResourceKey ChartBoxPlotBorderNormalBrush;
+		private static ResourceKey ChartDataPointLabelBorderNormalBrush;
+		private static ResourceKey ChartDataPointLabelForegroundNormalBrush;
+		private static ResourceKey ChartGridLineMajorForegroundNormalBrush;
+		private static ResourceKey ChartGridLineMinorForegroundNormalBrush;
+		private static ResourceKey ChartGridStripeAlternateBackgroundNormalBrush;
+		private static ResourceKey ChartGridStripeBackgroundNormalBrush;
+		private static ResourceKey ChartLegendBackgroundNormalBrush;
+		private static ResourceKey ChartLegendBorderNormalBrush;
+		private static ResourceKey ChartMarkerBorderNormalBrush;
+		private static ResourceKey ChartPieBorderNormalBrush;
+		private static ResourceKey ChartRangeBackgroundNormalBrush;
+		private static ResourceKey ComboBoxUseAlternateStyleBoolean;
+		private static ResourceKey ContainerBorderNormalBrush;
+		private static ResourceKey ContainerBorderNormalThickness;
+		private static ResourceKey ContainerDarkBackgroundNormalBrush;
+		private static ResourceKey ContainerDarkEndBackgroundNormalBrush;
+		private static ResourceKey ContainerDarkStartBackgroundNormalBrush;
+		private static ResourceKey ContainerLightBackgroundNormalBrush;
+		private static ResourceKey ContainerLightBorderNormalBrush;
+		private static ResourceKey ContainerLightEndBackgroundNormalBrush;
+		private static ResourceKey ContainerLightStartBackgroundNormalBrush;
+		private static ResourceKey ContainerMediumBackgroundNormalBrush;
+		private static ResourceKey ContainerMediumEndBackgroundNormalBrush;
+		private static ResourceKey ContainerMediumStartBackgroundNormalBrush;
+		private static ResourceKey ContextualTabGroupAreEffectsEnabledBoolean;
+		private static ResourceKey ContextualTabGroupUseColorsBoolean;
+		private static ResourceKey ControlBackgroundNormalBrush;
+		private static ResourceKey ControlForegroundDisabledBrush;
+		private static ResourceKey ControlForegroundNormalBrush;
+		private static ResourceKey DockGuideArrowBackgroundBrush;
+		private static ResourceKey DockGuideBackgroundBrush;
+		private static ResourceKey DockGuideBorderBrush;
+		private static ResourceKey DockGuideGlyphBackgroundBrush;
+		private static ResourceKey DockGuideGlyphBorderBrush;
+		private static ResourceKey DockGuideGlyphForegroundBrush;
+
 	
 		/// <summary>Provides the ResourceKey for the static resource called 'ButtonInnerBorderHoverBrush'.</summary>
 		public static ResourceKey ButtonInnerBorderHoverBrushKey {

@@ -6,6 +6,53 @@ namespace QuaneniaSoftware.Windows.Themes {
 	/// Contains resource keys for the collection of resources.
 	/// </summary>
 	public static partial class AssetResourceKeys {
+		private static System.Windows.ResourceKey _DockingWindowContainerBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey _DockingWindowContainerTitleBarBackgroundActiveBrushKey;
+		private static System.Windows.ResourceKey _DockingWindowContainerTitleBarBackgroundInactiveBrushKey;
+		private static System.Windows.ResourceKey _DockingWindowContainerTitleBarBorderNormalCornerRadiusKey;
+		private static System.Windows.ResourceKey _DockingWindowContainerTitleBarForegroundActiveBrushKey;
+		private static System.Windows.ResourceKey _DockingWindowContainerTitleBarForegroundInactiveBrushKey;
+		private static System.Windows.ResourceKey _DockingWindowContainerTitleBarGlyphBackgroundActiveBrushKey;
+		private static System.Windows.ResourceKey _DockingWindowContainerTitleBarGlyphBackgroundInactiveBrushKey;
+		private static System.Windows.ResourceKey _DockingWindowContainerTitleBarHasGripperBooleanKey;
+		private static System.Windows.ResourceKey _DockingWindowPreviewBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey _DockingWindowPreviewBorderNormalBrushKey;
+		private static System.Windows.ResourceKey _DockSiteAutoHidePopupOpensOnMouseHoverBooleanKey;
+		private static System.Windows.ResourceKey _DockSitePaddingThicknessKey;
+		private static System.Windows.ResourceKey _DockSiteSplitterSizeDoubleKey;
+		private static System.Windows.ResourceKey _DockSiteToolWindowsHaveImagesOnTabsBooleanKey;
+		private static System.Windows.ResourceKey _DocumentTextAccent1ForegroundNormalBrushKey;
+		private static System.Windows.ResourceKey _DocumentTextAccent2ForegroundNormalBrushKey;
+		private static System.Windows.ResourceKey _DocumentTextBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey _DocumentTextForegroundNormalBrushKey;
+		private static System.Windows.ResourceKey _DocumentViewerBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey _DocumentViewerForegroundNormalBrushKey;
+		private static System.Windows.ResourceKey _DropDownBackgroundDisabledBrushKey;
+		private static System.Windows.ResourceKey _DropDownBackgroundHoverBrushKey;
+		private static System.Windows.ResourceKey _DropDownBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey _DropDownBackgroundPressedBrushKey;
+		private static System.Windows.ResourceKey _DropDownBorderDisabledBrushKey;
+		private static System.Windows.ResourceKey _DropDownBorderHoverBrushKey;
+		private static System.Windows.ResourceKey _DropDownBorderNormalBrushKey;
+		private static System.Windows.ResourceKey _DropDownBorderNormalCornerRadiusKey;
+		private static System.Windows.ResourceKey _DropDownBorderNormalThicknessKey;
+		private static System.Windows.ResourceKey _DropDownBorderPressedBrushKey;
+		private static System.Windows.ResourceKey _DropDownChromeMarginNormalThicknessKey;
+		private static System.Windows.ResourceKey _DropDownElementChromeBorderStyleKey;
+		private static System.Windows.ResourceKey _DropDownGlyphAlternateBackgroundDisabledBrushKey;
+		private static System.Windows.ResourceKey _DropDownGlyphAlternateBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey _DropDownGlyphBackgroundDisabledBrushKey;
+		private static System.Windows.ResourceKey _DropDownGlyphBackgroundHoverBrushKey;
+		private static System.Windows.ResourceKey _DropDownGlyphBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey _DropDownGlyphBackgroundPressedBrushKey;
+		private static System.Windows.ResourceKey _DropDownGlyphUseAlternateGeometryBooleanKey;
+		private static System.Windows.ResourceKey _DropDownInnerBorderDisabledBrushKey;
+		private static System.Windows.ResourceKey _DropDownInnerBorderHoverBrushKey;
+		private static System.Windows.ResourceKey _DropDownInnerBorderNormalBrushKey;
+		private static System.Windows.ResourceKey _DropDownInnerBorderPressedBrushKey;
+		private static System.Windows.ResourceKey _DropDownMarginNormalThicknessKey;
+		private static System.Windows.ResourceKey _EditBackgroundDisabledBrushKey;
+
 	
 		public static System.Windows.ResourceKey DockingWindowContainerBackgroundNormalBrushKey {
 			get {

@@ -8,6 +8,56 @@ namespace QuaneniaSoftware.Windows.Themes
 	/// </summary>
 	public static partial class AssetResourceKeys
 	{
+		private static System.Windows.ResourceKey _editBackgroundFocusedBrushKey;
+		private static System.Windows.ResourceKey _editBackgroundHoverBrushKey;
+		private static System.Windows.ResourceKey _editBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey _editBorderDisabledBrushKey;
+		private static System.Windows.ResourceKey _editBorderFocusedBrushKey;
+		private static System.Windows.ResourceKey _editBorderHoverBrushKey;
+		private static System.Windows.ResourceKey _editBorderNormalBrushKey;
+		private static System.Windows.ResourceKey _editBorderNormalCornerRadiusKey;
+		private static System.Windows.ResourceKey _editBorderNormalThicknessKey;
+		private static System.Windows.ResourceKey _editBoxEditPaddingNormalThicknessKey;
+		private static System.Windows.ResourceKey _editCaretBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey _editElementChromeBorderStyleKey;
+		private static System.Windows.ResourceKey _editIndicatorMarginBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey _editIsAnimationEnabledBooleanKey;
+		private static System.Windows.ResourceKey _editLineNumberMarginForegroundNormalBrushKey;
+		private static System.Windows.ResourceKey _editPaddingNormalThicknessKey;
+		private static System.Windows.ResourceKey _editRulerMarginBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey _editRulerMarginBorderNormalBrushKey;
+		private static System.Windows.ResourceKey _editRulerMarginForegroundNormalBrushKey;
+		private static System.Windows.ResourceKey _editSelectionBackgroundFocusedBrushKey;
+		private static System.Windows.ResourceKey _editSelectionForegroundFocusedBrushKey;
+		private static System.Windows.ResourceKey _editSelectionSemiTransparentBackgroundFocusedBrushKey;
+		private static System.Windows.ResourceKey _editSelectionSemiTransparentBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey _editSelectionSemiTransparentBorderFocusedBrushKey;
+		private static System.Windows.ResourceKey _editSelectionSemiTransparentBorderNormalBrushKey;
+		private static System.Windows.ResourceKey _editWhitespaceForegroundNormalBrushKey;
+		private static System.Windows.ResourceKey _editWordWrapGlyphMarginForegroundNormalBrushKey;
+		private static System.Windows.ResourceKey _expanderBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey _expanderBorderNormalThicknessKey;
+		private static System.Windows.ResourceKey _expanderGlyphBackgroundHoverBrushKey;
+		private static System.Windows.ResourceKey _expanderGlyphBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey _expanderGlyphBackgroundPressedBrushKey;
+		private static System.Windows.ResourceKey _expanderGlyphBorderHoverBrushKey;
+		private static System.Windows.ResourceKey _expanderGlyphBorderNormalBrushKey;
+		private static System.Windows.ResourceKey _expanderGlyphBorderPressedBrushKey;
+		private static System.Windows.ResourceKey _expanderGlyphForegroundHoverBrushKey;
+		private static System.Windows.ResourceKey _expanderGlyphForegroundNormalBrushKey;
+		private static System.Windows.ResourceKey _expanderGlyphForegroundPressedBrushKey;
+		private static System.Windows.ResourceKey _expanderGlyphHighlightHoverBrushKey;
+		private static System.Windows.ResourceKey _expanderGlyphHighlightNormalBrushKey;
+		private static System.Windows.ResourceKey _expanderGlyphHighlightPressedBrushKey;
+		private static System.Windows.ResourceKey _expanderGlyphInnerBorderHoverBrushKey;
+		private static System.Windows.ResourceKey _expanderGlyphInnerBorderNormalBrushKey;
+		private static System.Windows.ResourceKey _expanderGlyphInnerBorderPressedBrushKey;
+		private static System.Windows.ResourceKey _expanderHeaderBackgroundHoverBrushKey;
+		private static System.Windows.ResourceKey _expanderHeaderBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey _expanderHeaderBorderHoverBrushKey;
+		private static System.Windows.ResourceKey _expanderHeaderBorderNormalBrushKey;
+		private static System.Windows.ResourceKey _expanderHeaderBorderNormalCornerRadiusKey;
+
 		public static System.Windows.ResourceKey EditBackgroundFocusedBrushKey { get { return _editBackgroundFocusedBrushKey ?? (_editBackgroundFocusedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), @"EditBackgroundFocusedBrushKey")); } }
 		public static System.Windows.ResourceKey EditBackgroundHoverBrushKey { get { return _editBackgroundHoverBrushKey ?? (_editBackgroundHoverBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), @"EditBackgroundHoverBrushKey")); } }
 		public static System.Windows.ResourceKey EditBackgroundNormalBrushKey { get { return _editBackgroundNormalBrushKey ?? (_editBackgroundNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), @"EditBackgroundNormalBrushKey")); } }

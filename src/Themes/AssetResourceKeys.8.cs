@@ -3,7 +3,6 @@ using System.Windows.Markup;
 using QuaneniaSoftware.Compatibility;
 
 namespace QuaneniaSoftware.Windows.Themes {
-	[System.CodeDom.Compiler.GeneratedCode("Quanenia Theme Manager", "1.0.0.0")]
 	public static partial class AssetResourceKeys {
 		
 		/// <summary>Gets a reference to the theme's ExpanderHeaderBorderNormalThickness value.</summary>

@@ -15,6 +15,54 @@ namespace QuaneniaSoftware.Windows.Themes
     /// </summary>
     public static partial class AssetResourceKeys
     {
+        private static ResourceKey _ListColumnHeaderBorderNormalBrushKey;
+        private static ResourceKey _ListColumnHeaderBorderNormalThicknessKey;
+        private static ResourceKey _ListColumnHeaderBorderPressedBrushKey;
+        private static ResourceKey _ListColumnHeaderBorderSelectedHoverBrushKey;
+        private static ResourceKey _ListColumnHeaderBorderSelectedNormalBrushKey;
+        private static ResourceKey _ListColumnHeaderElementChromeBorderStyleKey;
+        private static ResourceKey _ListColumnHeaderForegroundNormalBrushKey;
+        private static ResourceKey _ListColumnHeaderGlyphBackgroundNormalBrushKey;
+        private static ResourceKey _ListColumnHeaderGlyphBackgroundPressedBrushKey;
+        private static ResourceKey _ListColumnHeaderGlyphBorderNormalBrushKey;
+        private static ResourceKey _ListElementChromeBorderStyleKey;
+        private static ResourceKey _ListGridLineBackgroundNormalBrushKey;
+        private static ResourceKey _ListIsGlassEnabledBooleanKey;
+        private static ResourceKey _ListItemBackgroundDisabledBrushKey;
+        private static ResourceKey _ListItemBackgroundHoverBrushKey;
+        private static ResourceKey _ListItemBackgroundNormalBrushKey;
+        private static ResourceKey _ListItemBackgroundSelectedFocusedBrushKey;
+        private static ResourceKey _ListItemBackgroundSelectedHoverBrushKey;
+        private static ResourceKey _ListItemBackgroundSelectedNormalBrushKey;
+        private static ResourceKey _ListItemBorderDisabledBrushKey;
+        private static ResourceKey _ListItemBorderHoverBrushKey;
+        private static ResourceKey _ListItemBorderNormalBrushKey;
+        private static ResourceKey _ListItemBorderNormalCornerRadiusKey;
+        private static ResourceKey _ListItemBorderNormalThicknessKey;
+        private static ResourceKey _ListItemBorderSelectedFocusedBrushKey;
+        private static ResourceKey _ListItemBorderSelectedHoverBrushKey;
+        private static ResourceKey _ListItemBorderSelectedNormalBrushKey;
+        private static ResourceKey _ListItemForegroundHoverBrushKey;
+        private static ResourceKey _ListItemForegroundSelectedFocusedBrushKey;
+        private static ResourceKey _ListItemForegroundSelectedHoverBrushKey;
+        private static ResourceKey _ListItemForegroundSelectedNormalBrushKey;
+        private static ResourceKey _ListItemInnerBorderDisabledBrushKey;
+        private static ResourceKey _ListItemInnerBorderHoverBrushKey;
+        private static ResourceKey _ListItemInnerBorderNormalBrushKey;
+        private static ResourceKey _ListItemInnerBorderNormalThicknessKey;
+        private static ResourceKey _ListItemInnerBorderSelectedFocusedBrushKey;
+        private static ResourceKey _ListItemInnerBorderSelectedHoverBrushKey;
+        private static ResourceKey _ListItemInnerBorderSelectedNormalBrushKey;
+        private static ResourceKey _ListItemMarginNormalThicknessKey;
+        private static ResourceKey _ListPaddingNormalThicknessKey;
+        private static ResourceKey _ListRowAlternateBackgroundNormalBrushKey;
+        private static ResourceKey _ListRowBackgroundNormalBrushKey;
+        private static ResourceKey _ListRowHeaderBackgroundHoverBrushKey;
+        private static ResourceKey _ListRowHeaderBackgroundNormalBrushKey;
+        private static ResourceKey _ListRowHeaderBackgroundSelectedHoverBrushKey;
+        private static ResourceKey _ListRowHeaderBackgroundSelectedNormalBrushKey;
+        private static ResourceKey _ListRowHeaderBorderHoverBrushKey;
+
         /// <summary>
         /// Gets the value for the ListColumnHeaderBorderNormalBrush
         /// </summary>
