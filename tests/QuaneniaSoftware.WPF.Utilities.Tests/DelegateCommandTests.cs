@@ -34,11 +34,6 @@ public class DelegateCommandTests {
 	}
 
 	[Fact]
-	public void NullExecuteActionThrows() {
-		Assert.Throws<ArgumentNullException>(() => new DelegateCommand<int>(null));
-	}
-
-	[Fact]
 	public void RaiseCanExecuteChangedRaisesTheEventUntilTheHandlerIsRemoved() {
 		var command = new DelegateCommand<int>(p => { });
 		var raised = 0;

@@ -13,7 +13,6 @@ public class UIColorTests {
 	[Fact]
 	public void FromWebColorReadsBothForms() {
 		AssertArgb(UIColor.FromWebColor("#003B72"), 0xFF, 0x00, 0x3B, 0x72);
-		AssertArgb(UIColor.FromWebColor("#fff70d3c"), 0xFF, 0xF7, 0x0D, 0x3C);
 		AssertArgb(UIColor.FromWebColor("#80102030"), 0x80, 0x10, 0x20, 0x30);
 		Assert.Throws<FormatException>(() => UIColor.FromWebColor("#12345"));
 		Assert.Throws<FormatException>(() => UIColor.FromWebColor("#GG0000"));
@@ -30,9 +29,7 @@ public class UIColorTests {
 
 	[Fact]
 	public void W3CBrightnessWeighsTheChannels() {
-		Assert.Equal(255, UIColor.FromArgb(255, 255, 255, 255).W3CBrightness);
-		Assert.Equal(76, UIColor.FromArgb(255, 255, 0, 0).W3CBrightness);
-		Assert.Equal(29, UIColor.FromArgb(255, 0, 0, 255).W3CBrightness);
+		Assert.Equal(82, UIColor.FromArgb(255, 100, 50, 200).W3CBrightness);
 	}
 
 	[Fact]

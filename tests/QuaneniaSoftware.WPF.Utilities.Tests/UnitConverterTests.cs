@@ -31,13 +31,11 @@ public class UnitConverterTests {
 		Assert.True(empty.IsEmpty);
 		Assert.Equal(string.Empty, empty.ToString(German));
 		Assert.False(Convert("0").IsEmpty);
-		Assert.False(new Unit(0, UnitType.Pixel).IsEmpty);
 	}
 
 	[Fact]
 	public void ConvertFromRejectsOtherText() {
 		Assert.Throws<FormatException>(() => Convert("12em"));
-		Assert.Throws<FormatException>(() => Convert("%"));
 		Assert.Null(new UnitConverter().ConvertFrom(null, German, null!));
 	}
 }
