@@ -38,8 +38,6 @@ public struct Unit {
 	/// <returns>The parsed <see cref="Unit"/>.</returns>
 	/// <exception cref="FormatException">The text is not a length.</exception>
 	public static Unit Parse(string s, CultureInfo culture) {
-		if (s == null) throw new ArgumentNullException(nameof(s));
-
 		var text = s.Trim();
 		var type = UnitType.Pixel;
 		if (text.EndsWith("%", StringComparison.Ordinal)) {
