@@ -114,7 +114,7 @@ public class CornerRadiusConverter : IValueConverter
 		}
 		if (!(value is CornerRadius cornerRadius))
 		{
-			return 0;
+			return 0d;
 		}
 		Corners corners = GetCorners(parameter);
 		cornerRadius = InvertOrientation(cornerRadius);
@@ -134,6 +134,6 @@ public class CornerRadiusConverter : IValueConverter
 		{
 			return cornerRadius.BottomRight;
 		}
-		return 0;
+		return 0d;
 	}
 }

@@ -27,9 +27,9 @@ public class DateTimeFormatPatternConverter : IValueConverter
 		{
 			if (!(parameter is string format))
 			{
-				return dateTime.ToString((!(parameter is DateTimeFormatPattern dateTimeFormatPattern)) ? default(DateTimeFormatPattern) : dateTimeFormatPattern, CultureInfo.CurrentCulture);
+				return dateTime.ToString((!(parameter is DateTimeFormatPattern dateTimeFormatPattern)) ? default(DateTimeFormatPattern) : dateTimeFormatPattern, culture);
 			}
-			return dateTime.ToString(format, CultureInfo.CurrentCulture);
+			return dateTime.ToString(format, culture);
 		}
 		return string.Empty;
 	}

@@ -50,6 +50,8 @@ namespace QuaneniaSoftware.Windows.Data
 				value = (double)(int)value;
 			else if (value is float)
 				value = (double)(float)value;
+			else if (value is string text && double.TryParse(text.Trim().TrimEnd('%'), out double number))
+				value = number;
 			else
 				return value;
 

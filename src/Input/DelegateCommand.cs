@@ -72,10 +72,10 @@ namespace QuaneniaSoftware.Windows.Input {
 		#region ICommand Members
 
 		bool ICommand.CanExecute(object parameter)
-			=> CanExecute((T) parameter);
+			=> CanExecute((T) (parameter ?? default(T)));
 
 		void ICommand.Execute(object parameter)
-			=> Execute((T) parameter);
+			=> Execute((T) (parameter ?? default(T)));
 
 		/// <summary>
 		/// Defines whether the command should be available in the current context.

@@ -3,7 +3,6 @@ namespace QuaneniaSoftware.Windows.Media
 	using System;
 	using System.Windows.Data;
 	using System.Windows.Media;
-	using System.Diagnostics.CodeAnalysis;
 	using QuaneniaSoftware.Windows.Data;
 
 	/// <summary>
@@ -20,7 +19,6 @@ namespace QuaneniaSoftware.Windows.Media
 		/// <param name="parameter">The opacity value (0-1) to apply to the <see cref="Brush"/>.  If null, <see cref="Brush.Opacity"/> will be used.</param>
 		/// <param name="culture">Ignored.</param>
 		/// <returns>A clone of the <see cref="Brush"/> with the adjusted opacity, or <see langword="null"/> if the object cannot be converted.</returns>
-		[SuppressMessage("Microsoft.Usage", "CA1806:DoNotIgnoreMethodResults", MessageId = "System.Double.TryParse(System.String,System.Double@)")]
 		public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture) {
 			if (value is Brush sourceBrush) {
 				// Default value to use
@@ -29,7 +27,7 @@ namespace QuaneniaSoftware.Windows.Media
 				// Use the parameter value if available
 				if (parameter != null) {
 					if (parameter is double) newOpacity = (double)parameter;
-					else if (parameter is string stringParameter) double.TryParse(stringParameter, out newOpacity);
+					else if (parameter is string stringParameter && double.TryParse(stringParameter, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out var parsedOpacity)) newOpacity = parsedOpacity;
 				}
 
 				// Range the opacity value

@@ -13,7 +13,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		public static ResourceKey ToolBarEditBorderNormalThicknessKey {
 			get {
 				
-				if (toolBarEditBorderNormalThicknessKey == null) toolBarEditBorderNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), "BaseColor");
+				if (toolBarEditBorderNormalThicknessKey == null) toolBarEditBorderNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ToolBarEditBorderNormalThickness");
 				return toolBarEditBorderNormalThicknessKey;
 			}
 		}

@@ -17,9 +17,11 @@ public class DelegateCommandTests {
 		command.Execute(-1);
 		((ICommand)command).Execute(2);
 		((ICommand)command).Execute(-2);
+		((ICommand)command).Execute(null);
 
 		Assert.Equal(new[] { 1, 2 }, executed);
 		Assert.False(((ICommand)command).CanExecute(-3));
+		Assert.False(((ICommand)command).CanExecute(null));
 	}
 
 	[Fact]
