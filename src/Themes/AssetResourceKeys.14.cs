@@ -5,410 +5,365 @@ namespace QuaneniaSoftware.Windows.Themes {
     ///Provides resource keys.
     ///</summary>
     public static partial class AssetResourceKeys {
-        private static System.Windows.ResourceKey qt;
-        private static System.Windows.ResourceKey qu;
-        private static System.Windows.ResourceKey qv;
-        private static System.Windows.ResourceKey qw;
-        private static System.Windows.ResourceKey qx;
-        private static System.Windows.ResourceKey qy;
-        private static System.Windows.ResourceKey qz;
-        private static System.Windows.ResourceKey ra;
-        private static System.Windows.ResourceKey rb;
-        private static System.Windows.ResourceKey rd;
-        private static System.Windows.ResourceKey re;
-        private static System.Windows.ResourceKey rf;
-        private static System.Windows.ResourceKey rg;
-        private static System.Windows.ResourceKey rh;
-        private static System.Windows.ResourceKey ri;
-        private static System.Windows.ResourceKey rj;
-        private static System.Windows.ResourceKey rk;
-        private static System.Windows.ResourceKey rl;
-        private static System.Windows.ResourceKey rm;
-        private static System.Windows.ResourceKey rn;
-        private static System.Windows.ResourceKey ro;
-        private static System.Windows.ResourceKey rp;
-        private static System.Windows.ResourceKey rq;
-        private static System.Windows.ResourceKey rr;
-        private static System.Windows.ResourceKey rs;
-        private static System.Windows.ResourceKey rt;
-        private static System.Windows.ResourceKey ru;
-        private static System.Windows.ResourceKey rv;
-        private static System.Windows.ResourceKey rw;
-        private static System.Windows.ResourceKey rx;
-        private static System.Windows.ResourceKey ry;
-        private static System.Windows.ResourceKey rz;
-        private static System.Windows.ResourceKey sa;
-        private static System.Windows.ResourceKey sb;
-        private static System.Windows.ResourceKey sc;
-        private static System.Windows.ResourceKey sd;
-        private static System.Windows.ResourceKey se;
-        private static System.Windows.ResourceKey ᥐ;
-        private static System.Windows.ResourceKey ᥑ;
-        private static System.Windows.ResourceKey ᥒ;
-        private static System.Windows.ResourceKey ᥓ;
-        private static System.Windows.ResourceKey ᥔ;
-        private static System.Windows.ResourceKey ᥕ;
-        private static System.Windows.ResourceKey ᥖ;
-        private static System.Windows.ResourceKey ᥗ;
+        private static System.Windows.ResourceKey scrollBarVerticalPaddingNormalThicknessKey;
+        private static System.Windows.ResourceKey scrollViewerSpacerBackgroundNormalBrushKey;
+        private static System.Windows.ResourceKey separatorBackgroundNormalBrushKey;
+        private static System.Windows.ResourceKey separatorHighlightNormalBrushKey;
+        private static System.Windows.ResourceKey sliderBackgroundNormalBrushKey;
+        private static System.Windows.ResourceKey sliderBorderNormalThicknessKey;
+        private static System.Windows.ResourceKey sliderElementChromeBorderStyleKey;
+        private static System.Windows.ResourceKey sliderForegroundNormalBrushKey;
+        private static System.Windows.ResourceKey sliderSelectionBackgroundNormalBrushKey;
+        private static System.Windows.ResourceKey sliderSelectionBorderNormalBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalBackgroundDisabledBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalBackgroundFocusedBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalBackgroundHoverBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalBackgroundNormalBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalBackgroundPressedBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalBorderDisabledBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalBorderFocusedBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalBorderHoverBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalBorderNormalBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalBorderPressedBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalHighlightDisabledBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalHighlightFocusedBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalHighlightHoverBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalHighlightNormalBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalHighlightPressedBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalInnerBorderDisabledBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalInnerBorderFocusedBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalInnerBorderHoverBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalInnerBorderNormalBrushKey;
+        private static System.Windows.ResourceKey sliderThumbHorizontalInnerBorderPressedBrushKey;
+        private static System.Windows.ResourceKey sliderThumbVerticalBackgroundDisabledBrushKey;
+        private static System.Windows.ResourceKey sliderThumbVerticalBackgroundFocusedBrushKey;
+        private static System.Windows.ResourceKey sliderThumbVerticalBackgroundHoverBrushKey;
+        private static System.Windows.ResourceKey sliderThumbVerticalBackgroundNormalBrushKey;
+        private static System.Windows.ResourceKey sliderThumbVerticalBackgroundPressedBrushKey;
+        private static System.Windows.ResourceKey sliderThumbVerticalBorderDisabledBrushKey;
+        private static System.Windows.ResourceKey sliderThumbVerticalBorderFocusedBrushKey;
+        private static System.Windows.ResourceKey sliderThumbVerticalBorderHoverBrushKey;
+        private static System.Windows.ResourceKey sliderThumbVerticalBorderNormalBrushKey;
+        private static System.Windows.ResourceKey sliderThumbVerticalBorderPressedBrushKey;
+        private static System.Windows.ResourceKey sliderThumbVerticalHighlightDisabledBrushKey;
+        private static System.Windows.ResourceKey sliderThumbVerticalHighlightFocusedBrushKey;
+        private static System.Windows.ResourceKey sliderThumbVerticalHighlightHoverBrushKey;
+        private static System.Windows.ResourceKey sliderThumbVerticalHighlightNormalBrushKey;
+        private static System.Windows.ResourceKey sliderThumbVerticalHighlightPressedBrushKey;
 
         
         public static System.Windows.ResourceKey ScrollBarVerticalPaddingNormalThicknessKey {
             get {
-                int key = 7;
-                if ((object)qt == null) qt = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return qt;
+                if (scrollBarVerticalPaddingNormalThicknessKey == null) scrollBarVerticalPaddingNormalThicknessKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 7));
+                return scrollBarVerticalPaddingNormalThicknessKey;
             }
         }
         
         public static System.Windows.ResourceKey ScrollViewerSpacerBackgroundNormalBrushKey {
             get {
-                int key = 12;
-                if ((object)qu == null) qu = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return qu;
+                if (scrollViewerSpacerBackgroundNormalBrushKey == null) scrollViewerSpacerBackgroundNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 12));
+                return scrollViewerSpacerBackgroundNormalBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SeparatorBackgroundNormalBrushKey {
             get {
-                int key = 11;
-                if ((object)qv == null) qv = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return qv;
+                if (separatorBackgroundNormalBrushKey == null) separatorBackgroundNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 11));
+                return separatorBackgroundNormalBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SeparatorHighlightNormalBrushKey {
             get {
-                int key = 9;
-                if ((object)qw == null) qw = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return qw;
+                if (separatorHighlightNormalBrushKey == null) separatorHighlightNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 9));
+                return separatorHighlightNormalBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderBackgroundNormalBrushKey {
             get {
-                int key = 15;
-                if ((object)qx == null) qx = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return qx;
+                if (sliderBackgroundNormalBrushKey == null) sliderBackgroundNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 15));
+                return sliderBackgroundNormalBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderBorderNormalThicknessKey {
             get {
-                int key = 17;
-                if ((object)qy == null) qy = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return qy;
+                if (sliderBorderNormalThicknessKey == null) sliderBorderNormalThicknessKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 17));
+                return sliderBorderNormalThicknessKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderElementChromeBorderStyleKey {
             get {
-                int key = 9;
-                if ((object)qz == null) qz = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return qz;
+                if (sliderElementChromeBorderStyleKey == null) sliderElementChromeBorderStyleKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 9));
+                return sliderElementChromeBorderStyleKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderForegroundNormalBrushKey {
             get {
-                int key = 6;
-                if ((object)ra == null) ra = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return ra;
+                if (sliderForegroundNormalBrushKey == null) sliderForegroundNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 6));
+                return sliderForegroundNormalBrushKey;
             }
         }
 
         public static System.Windows.ResourceKey SliderSelectionBackgroundNormalBrushKey {
             get {
-                int key = 0;
-                if ((object)rb == null) rb = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rb;
+                if (sliderSelectionBackgroundNormalBrushKey == null) sliderSelectionBackgroundNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 0));
+                return sliderSelectionBackgroundNormalBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderSelectionBorderNormalBrushKey {
             get {
-                int key = 15;
-                if ((object)rd == null) rd = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rd;
+                if (sliderSelectionBorderNormalBrushKey == null) sliderSelectionBorderNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 15));
+                return sliderSelectionBorderNormalBrushKey;
             }
         }
 
         public static System.Windows.ResourceKey SliderThumbHorizontalBackgroundDisabledBrushKey {
             get {
-                int key = 9;
-                if ((object)re == null) re = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return re;
+                if (sliderThumbHorizontalBackgroundDisabledBrushKey == null) sliderThumbHorizontalBackgroundDisabledBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 9));
+                return sliderThumbHorizontalBackgroundDisabledBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalBackgroundFocusedBrushKey {
             get {
-                int key = 8;
-                if ((object)rf == null) rf = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rf;
+                if (sliderThumbHorizontalBackgroundFocusedBrushKey == null) sliderThumbHorizontalBackgroundFocusedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 8));
+                return sliderThumbHorizontalBackgroundFocusedBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalBackgroundHoverBrushKey {
             get {
-                int key = 0;
-                if ((object)rg == null) rg = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rg;
+                if (sliderThumbHorizontalBackgroundHoverBrushKey == null) sliderThumbHorizontalBackgroundHoverBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 0));
+                return sliderThumbHorizontalBackgroundHoverBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalBackgroundNormalBrushKey {
             get {
-                int key = 2;
-                if ((object)rh == null) rh = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rh;
+                if (sliderThumbHorizontalBackgroundNormalBrushKey == null) sliderThumbHorizontalBackgroundNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 2));
+                return sliderThumbHorizontalBackgroundNormalBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalBackgroundPressedBrushKey {
             get {
-                int key = 2;
-                if ((object)ri == null) ri = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return ri;
+                if (sliderThumbHorizontalBackgroundPressedBrushKey == null) sliderThumbHorizontalBackgroundPressedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 2));
+                return sliderThumbHorizontalBackgroundPressedBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalBorderDisabledBrushKey {
             get {
-                int key = 2;
-                if ((object)rj == null) rj = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rj;
+                if (sliderThumbHorizontalBorderDisabledBrushKey == null) sliderThumbHorizontalBorderDisabledBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 2));
+                return sliderThumbHorizontalBorderDisabledBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalBorderFocusedBrushKey {
             get {
-                int key = 12;
-                if ((object)rk == null) rk = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rk;
+                if (sliderThumbHorizontalBorderFocusedBrushKey == null) sliderThumbHorizontalBorderFocusedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 12));
+                return sliderThumbHorizontalBorderFocusedBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalBorderHoverBrushKey {
             get {
-                int key = 10;
-                if ((object)rl == null) rl = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rl;
+                if (sliderThumbHorizontalBorderHoverBrushKey == null) sliderThumbHorizontalBorderHoverBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 10));
+                return sliderThumbHorizontalBorderHoverBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalBorderNormalBrushKey {
             get {
-                int key = 4;
-                if ((object)rm == null) rm = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rm;
+                if (sliderThumbHorizontalBorderNormalBrushKey == null) sliderThumbHorizontalBorderNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 4));
+                return sliderThumbHorizontalBorderNormalBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalBorderPressedBrushKey {
             get {
-                int key = 8;
-                if ((object)rn == null) rn = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rn;
+                if (sliderThumbHorizontalBorderPressedBrushKey == null) sliderThumbHorizontalBorderPressedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 8));
+                return sliderThumbHorizontalBorderPressedBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalHighlightDisabledBrushKey {
             get {
-                int key = 7;
-                if ((object)ro == null) ro = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return ro;
+                if (sliderThumbHorizontalHighlightDisabledBrushKey == null) sliderThumbHorizontalHighlightDisabledBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 7));
+                return sliderThumbHorizontalHighlightDisabledBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalHighlightFocusedBrushKey {
             get {
-                int key = 9;
-                if ((object)rp == null) rp = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rp;
+                if (sliderThumbHorizontalHighlightFocusedBrushKey == null) sliderThumbHorizontalHighlightFocusedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 9));
+                return sliderThumbHorizontalHighlightFocusedBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalHighlightHoverBrushKey {
             get {
-                int key = 4;
-                if ((object)rq == null) rq = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rq;
+                if (sliderThumbHorizontalHighlightHoverBrushKey == null) sliderThumbHorizontalHighlightHoverBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 4));
+                return sliderThumbHorizontalHighlightHoverBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalHighlightNormalBrushKey {
             get {
-                int key = 4;
-                if ((object)rr == null) rr = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rr;
+                if (sliderThumbHorizontalHighlightNormalBrushKey == null) sliderThumbHorizontalHighlightNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 4));
+                return sliderThumbHorizontalHighlightNormalBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalHighlightPressedBrushKey {
             get {
-                int key = 9;
-                if ((object)rs == null) rs = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rs;
+                if (sliderThumbHorizontalHighlightPressedBrushKey == null) sliderThumbHorizontalHighlightPressedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 9));
+                return sliderThumbHorizontalHighlightPressedBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalInnerBorderDisabledBrushKey {
             get {
-                int key = 12;
-                if ((object)rt == null) rt = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rt;
+                if (sliderThumbHorizontalInnerBorderDisabledBrushKey == null) sliderThumbHorizontalInnerBorderDisabledBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 12));
+                return sliderThumbHorizontalInnerBorderDisabledBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalInnerBorderFocusedBrushKey {
             get {
-                int key = 13;
-                if ((object)ru == null) ru = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return ru;
+                if (sliderThumbHorizontalInnerBorderFocusedBrushKey == null) sliderThumbHorizontalInnerBorderFocusedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 13));
+                return sliderThumbHorizontalInnerBorderFocusedBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalInnerBorderHoverBrushKey {
             get {
-                int key = 15;
-                if ((object)rv == null) rv = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rv;
+                if (sliderThumbHorizontalInnerBorderHoverBrushKey == null) sliderThumbHorizontalInnerBorderHoverBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 15));
+                return sliderThumbHorizontalInnerBorderHoverBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalInnerBorderNormalBrushKey {
             get {
-                int key = 5;
-                if ((object)rw == null) rw = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rw;
+                if (sliderThumbHorizontalInnerBorderNormalBrushKey == null) sliderThumbHorizontalInnerBorderNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 5));
+                return sliderThumbHorizontalInnerBorderNormalBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbHorizontalInnerBorderPressedBrushKey {
             get {
-                int key = 14;
-                if ((object)rx == null) rx = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rx;
+                if (sliderThumbHorizontalInnerBorderPressedBrushKey == null) sliderThumbHorizontalInnerBorderPressedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 14));
+                return sliderThumbHorizontalInnerBorderPressedBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbVerticalBackgroundDisabledBrushKey {
             get {
-                int key = 19;
-                if ((object)ry == null) ry = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return ry;
+                if (sliderThumbVerticalBackgroundDisabledBrushKey == null) sliderThumbVerticalBackgroundDisabledBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 19));
+                return sliderThumbVerticalBackgroundDisabledBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbVerticalBackgroundFocusedBrushKey {
             get {
-                int key = 13;
-                if ((object)rz == null) rz = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return rz;
+                if (sliderThumbVerticalBackgroundFocusedBrushKey == null) sliderThumbVerticalBackgroundFocusedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 13));
+                return sliderThumbVerticalBackgroundFocusedBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbVerticalBackgroundHoverBrushKey {
             get {
-                int key = 14;
-                if ((object)sa == null) sa = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return sa;
+                if (sliderThumbVerticalBackgroundHoverBrushKey == null) sliderThumbVerticalBackgroundHoverBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 14));
+                return sliderThumbVerticalBackgroundHoverBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbVerticalBackgroundNormalBrushKey {
             get {
-                int key = 7;
-                if ((object)sb == null) sb = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return sb;
+                if (sliderThumbVerticalBackgroundNormalBrushKey == null) sliderThumbVerticalBackgroundNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 7));
+                return sliderThumbVerticalBackgroundNormalBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbVerticalBackgroundPressedBrushKey {
             get {
-                int key = 8;
-                if ((object)sc == null) sc = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return sc;
+                if (sliderThumbVerticalBackgroundPressedBrushKey == null) sliderThumbVerticalBackgroundPressedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 8));
+                return sliderThumbVerticalBackgroundPressedBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbVerticalBorderDisabledBrushKey {
             get {
-                int key = 12;
-                if ((object)sd == null) sd = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return sd;
+                if (sliderThumbVerticalBorderDisabledBrushKey == null) sliderThumbVerticalBorderDisabledBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 12));
+                return sliderThumbVerticalBorderDisabledBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbVerticalBorderFocusedBrushKey {
             get {
-                int key = 6;
-                if ((object)se == null) se = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return se;
+                if (sliderThumbVerticalBorderFocusedBrushKey == null) sliderThumbVerticalBorderFocusedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 6));
+                return sliderThumbVerticalBorderFocusedBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbVerticalBorderHoverBrushKey {
             get {
-                int key = 15;
-                if ((object)ᥐ == null) ᥐ = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return ᥐ;
+                if (sliderThumbVerticalBorderHoverBrushKey == null) sliderThumbVerticalBorderHoverBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 15));
+                return sliderThumbVerticalBorderHoverBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbVerticalBorderNormalBrushKey {
             get {
-                int key = 0;
-                if ((object)ᥑ == null) ᥑ = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return ᥑ;
+                if (sliderThumbVerticalBorderNormalBrushKey == null) sliderThumbVerticalBorderNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 0));
+                return sliderThumbVerticalBorderNormalBrushKey;
             }
         }
 
         public static System.Windows.ResourceKey SliderThumbVerticalBorderPressedBrushKey {
             get {
-                int key = 13;
-                if ((object)ᥒ == null) ᥒ = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return ᥒ;
+                if (sliderThumbVerticalBorderPressedBrushKey == null) sliderThumbVerticalBorderPressedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 13));
+                return sliderThumbVerticalBorderPressedBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbVerticalHighlightDisabledBrushKey {
             get {
-                int key = 19;
-                if ((object)ᥓ == null) ᥓ = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return ᥓ;
+                if (sliderThumbVerticalHighlightDisabledBrushKey == null) sliderThumbVerticalHighlightDisabledBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 19));
+                return sliderThumbVerticalHighlightDisabledBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbVerticalHighlightFocusedBrushKey {
             get {
-                int key = 3;
-                if ((object)ᥔ == null) ᥔ = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return ᥔ;
+                if (sliderThumbVerticalHighlightFocusedBrushKey == null) sliderThumbVerticalHighlightFocusedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 3));
+                return sliderThumbVerticalHighlightFocusedBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbVerticalHighlightHoverBrushKey {
             get {
-                int key = 17;
-                if ((object)ᥕ == null) ᥕ = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return ᥕ;
+                if (sliderThumbVerticalHighlightHoverBrushKey == null) sliderThumbVerticalHighlightHoverBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 17));
+                return sliderThumbVerticalHighlightHoverBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbVerticalHighlightNormalBrushKey {
             get {
-                int key = 7;
-                if ((object)ᥖ == null) ᥖ = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return ᥖ;
+                if (sliderThumbVerticalHighlightNormalBrushKey == null) sliderThumbVerticalHighlightNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 7));
+                return sliderThumbVerticalHighlightNormalBrushKey;
             }
         }
         
         public static System.Windows.ResourceKey SliderThumbVerticalHighlightPressedBrushKey {
             get {
-                int key = 13;
-                if ((object)ᥗ == null) ᥗ = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", key));
-                return ᥗ;
+                if (sliderThumbVerticalHighlightPressedBrushKey == null) sliderThumbVerticalHighlightPressedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 13));
+                return sliderThumbVerticalHighlightPressedBrushKey;
             }
         }
     }

@@ -67,8 +67,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 14;
-				if (tabControlBorderNormalThicknessKey == null) tabControlBorderNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabControlBorderNormalThicknessKey == null) tabControlBorderNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 14));
 				return tabControlBorderNormalThicknessKey;
 			}
 		}
@@ -80,8 +79,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 0;
-				if (tabControlBottomBackgroundNormalBrushKey == null) tabControlBottomBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabControlBottomBackgroundNormalBrushKey == null) tabControlBottomBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 0));
 				return tabControlBottomBackgroundNormalBrushKey;
 			}
 		}
@@ -93,8 +91,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 13;
-				if (tabControlElementChromeBorderStyleKey == null) tabControlElementChromeBorderStyleKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabControlElementChromeBorderStyleKey == null) tabControlElementChromeBorderStyleKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 13));
 				return tabControlElementChromeBorderStyleKey;
 			}
 		}
@@ -106,8 +103,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 1;
-				if (tabControlHeaderBottomMarginNormalThicknessKey == null) tabControlHeaderBottomMarginNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabControlHeaderBottomMarginNormalThicknessKey == null) tabControlHeaderBottomMarginNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 1));
 				return tabControlHeaderBottomMarginNormalThicknessKey;
 			}
 		}
@@ -119,8 +115,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 2;
-				if (tabControlHeaderLeftMarginNormalThicknessKey == null) tabControlHeaderLeftMarginNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabControlHeaderLeftMarginNormalThicknessKey == null) tabControlHeaderLeftMarginNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 2));
 				return tabControlHeaderLeftMarginNormalThicknessKey;
 			}
 		}
@@ -132,8 +127,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 1;
-				if (tabControlHeaderRightMarginNormalThicknessKey == null) tabControlHeaderRightMarginNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabControlHeaderRightMarginNormalThicknessKey == null) tabControlHeaderRightMarginNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 1));
 				return tabControlHeaderRightMarginNormalThicknessKey;
 			}
 		}
@@ -145,8 +139,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 0;
-				if (tabControlHeaderTopMarginNormalThicknessKey == null) tabControlHeaderTopMarginNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabControlHeaderTopMarginNormalThicknessKey == null) tabControlHeaderTopMarginNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 0));
 				return tabControlHeaderTopMarginNormalThicknessKey;
 			}
 		}
@@ -158,8 +151,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 4;
-				if (tabControlHighlightNormalBrushKey == null) tabControlHighlightNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabControlHighlightNormalBrushKey == null) tabControlHighlightNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 4));
 				return tabControlHighlightNormalBrushKey;
 			}
 		}
@@ -171,8 +163,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 14;
-				if (tabControlLeftBackgroundNormalBrushKey == null) tabControlLeftBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabControlLeftBackgroundNormalBrushKey == null) tabControlLeftBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 14));
 				return tabControlLeftBackgroundNormalBrushKey;
 			}
 		}
@@ -184,8 +175,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 19;
-				if (tabControlNewTabButtonForegroundNormalBrushKey == null) tabControlNewTabButtonForegroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabControlNewTabButtonForegroundNormalBrushKey == null) tabControlNewTabButtonForegroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 19));
 				return tabControlNewTabButtonForegroundNormalBrushKey;
 			}
 		}
@@ -197,8 +187,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 15;
-				if (tabControlPaddingNormalThicknessKey == null) tabControlPaddingNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabControlPaddingNormalThicknessKey == null) tabControlPaddingNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 15));
 				return tabControlPaddingNormalThicknessKey;
 			}
 		}
@@ -210,8 +199,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 4;
-				if (tabControlRightBackgroundNormalBrushKey == null) tabControlRightBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabControlRightBackgroundNormalBrushKey == null) tabControlRightBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 4));
 				return tabControlRightBackgroundNormalBrushKey;
 			}
 		}
@@ -223,8 +211,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 0;
-				if (tabControlTopBackgroundNormalBrushKey == null) tabControlTopBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabControlTopBackgroundNormalBrushKey == null) tabControlTopBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 0));
 				return tabControlTopBackgroundNormalBrushKey;
 			}
 		}
@@ -236,8 +223,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 14;
-				if (tabItemBackgroundDisabledBrushKey == null) tabItemBackgroundDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabItemBackgroundDisabledBrushKey == null) tabItemBackgroundDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 14));
 				return tabItemBackgroundDisabledBrushKey;
 			}
 		}
@@ -249,8 +235,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 12;
-				if (tabItemBackgroundHoverBrushKey == null) tabItemBackgroundHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabItemBackgroundHoverBrushKey == null) tabItemBackgroundHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 12));
 				return tabItemBackgroundHoverBrushKey;
 			}
 		}
@@ -262,8 +247,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 14;
-				if (tabItemBackgroundNormalBrushKey == null) tabItemBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabItemBackgroundNormalBrushKey == null) tabItemBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 14));
 				return tabItemBackgroundNormalBrushKey;
 			}
 		}
@@ -275,8 +259,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 14;
-				if (tabItemBackgroundSelectedHoverBrushKey == null) tabItemBackgroundSelectedHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabItemBackgroundSelectedHoverBrushKey == null) tabItemBackgroundSelectedHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 14));
 				return tabItemBackgroundSelectedHoverBrushKey;
 			}
 		}
@@ -288,8 +271,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 1;
-				if (tabItemBackgroundSelectedNormalBrushKey == null) tabItemBackgroundSelectedNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabItemBackgroundSelectedNormalBrushKey == null) tabItemBackgroundSelectedNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 1));
 				return tabItemBackgroundSelectedNormalBrushKey;
 			}
 		}
@@ -301,8 +283,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 0;
-				if (tabItemBorderDisabledBrushKey == null) tabItemBorderDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabItemBorderDisabledBrushKey == null) tabItemBorderDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 0));
 				return tabItemBorderDisabledBrushKey;
 			}
 		}
@@ -314,8 +295,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 4;
-				if (tabItemBorderHoverBrushKey == null) tabItemBorderHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabItemBorderHoverBrushKey == null) tabItemBorderHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 4));
 				return tabItemBorderHoverBrushKey;
 			}
 		}
@@ -327,8 +307,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 12;
-				if (tabItemBorderNormalBrushKey == null) tabItemBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabItemBorderNormalBrushKey == null) tabItemBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 12));
 				return tabItemBorderNormalBrushKey;
 			}
 		}
@@ -340,8 +319,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 5;
-				if (tabItemBorderNormalCornerRadiusKey == null) tabItemBorderNormalCornerRadiusKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabItemBorderNormalCornerRadiusKey == null) tabItemBorderNormalCornerRadiusKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 5));
 				return tabItemBorderNormalCornerRadiusKey;
 			}
 		}
@@ -353,8 +331,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 12;
-				if (tabItemBorderNormalThicknessKey == null) tabItemBorderNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabItemBorderNormalThicknessKey == null) tabItemBorderNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 12));
 				return tabItemBorderNormalThicknessKey;
 			}
 		}
@@ -366,8 +343,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 2;
-				if (tabItemBorderSelectedHoverBrushKey == null) tabItemBorderSelectedHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabItemBorderSelectedHoverBrushKey == null) tabItemBorderSelectedHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 2));
 				return tabItemBorderSelectedHoverBrushKey;
 			}
 		}
@@ -379,8 +355,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 17;
-				if (tabItemBorderSelectedNormalBrushKey == null) tabItemBorderSelectedNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabItemBorderSelectedNormalBrushKey == null) tabItemBorderSelectedNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 17));
 				return tabItemBorderSelectedNormalBrushKey;
 			}
 		}
@@ -392,8 +367,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 15;
-				if (tabItemHighlightDisabledBrushKey == null) tabItemHighlightDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabItemHighlightDisabledBrushKey == null) tabItemHighlightDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 15));
 				return tabItemHighlightDisabledBrushKey;
 			}
 		}
@@ -405,8 +379,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 13;
-				if (tabItemHighlightHoverBrushKey == null) tabItemHighlightHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabItemHighlightHoverBrushKey == null) tabItemHighlightHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 13));
 				return tabItemHighlightHoverBrushKey;
 			}
 		}
@@ -418,8 +391,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 1;
-				if (tabItemHighlightNormalBrushKey == null) tabItemHighlightNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabItemHighlightNormalBrushKey == null) tabItemHighlightNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 1));
 				return tabItemHighlightNormalBrushKey;
 			}
 		}
@@ -431,8 +403,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 17;
-				if (tabItemHighlightSelectedHoverBrushKey == null) tabItemHighlightSelectedHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabItemHighlightSelectedHoverBrushKey == null) tabItemHighlightSelectedHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 17));
 				return tabItemHighlightSelectedHoverBrushKey;
 			}
 		}
@@ -444,8 +415,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 19;
-				if (tabItemHighlightSelectedNormalBrushKey == null) tabItemHighlightSelectedNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabItemHighlightSelectedNormalBrushKey == null) tabItemHighlightSelectedNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 19));
 				return tabItemHighlightSelectedNormalBrushKey;
 			}
 		}
@@ -457,8 +427,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 16;
-				if (tabItemPaddingNormalThicknessKey == null) tabItemPaddingNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (tabItemPaddingNormalThicknessKey == null) tabItemPaddingNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 16));
 				return tabItemPaddingNormalThicknessKey;
 			}
 		}
@@ -470,8 +439,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 1;
-				if (taskCardBackgroundNormalBrushKey == null) taskCardBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (taskCardBackgroundNormalBrushKey == null) taskCardBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 1));
 				return taskCardBackgroundNormalBrushKey;
 			}
 		}
@@ -483,8 +451,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 2;
-				if (taskCardBorderNormalBrushKey == null) taskCardBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (taskCardBorderNormalBrushKey == null) taskCardBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 2));
 				return taskCardBorderNormalBrushKey;
 			}
 		}
@@ -496,8 +463,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 15;
-				if (taskCardBorderNormalThicknessKey == null) taskCardBorderNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (taskCardBorderNormalThicknessKey == null) taskCardBorderNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 15));
 				return taskCardBorderNormalThicknessKey;
 			}
 		}
@@ -509,8 +475,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 2;
-				if (taskColumnBackgroundNormalBrushKey == null) taskColumnBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (taskColumnBackgroundNormalBrushKey == null) taskColumnBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 2));
 				return taskColumnBackgroundNormalBrushKey;
 			}
 		}
@@ -522,8 +487,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 2;
-				if (taskColumnBorderNormalBrushKey == null) taskColumnBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (taskColumnBorderNormalBrushKey == null) taskColumnBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 2));
 				return taskColumnBorderNormalBrushKey;
 			}
 		}
@@ -535,8 +499,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 13;
-				if (taskColumnBorderNormalThicknessKey == null) taskColumnBorderNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (taskColumnBorderNormalThicknessKey == null) taskColumnBorderNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 13));
 				return taskColumnBorderNormalThicknessKey;
 			}
 		}
@@ -548,8 +511,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 2;
-				if (themeNameStringKey == null) themeNameStringKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (themeNameStringKey == null) themeNameStringKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 2));
 				return themeNameStringKey;
 			}
 		}
@@ -561,8 +523,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 8;
-				if (thumbBackgroundNormalBrushKey == null) thumbBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (thumbBackgroundNormalBrushKey == null) thumbBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 8));
 				return thumbBackgroundNormalBrushKey;
 			}
 		}
@@ -574,8 +535,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 19;
-				if (thumbBorderDarkDarkNormalBrushKey == null) thumbBorderDarkDarkNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (thumbBorderDarkDarkNormalBrushKey == null) thumbBorderDarkDarkNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 19));
 				return thumbBorderDarkDarkNormalBrushKey;
 			}
 		}
@@ -587,8 +547,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 5;
-				if (thumbBorderDarkNormalBrushKey == null) thumbBorderDarkNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (thumbBorderDarkNormalBrushKey == null) thumbBorderDarkNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 5));
 				return thumbBorderDarkNormalBrushKey;
 			}
 		}
@@ -600,8 +559,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 7;
-				if (thumbBorderLightLightNormalBrushKey == null) thumbBorderLightLightNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (thumbBorderLightLightNormalBrushKey == null) thumbBorderLightLightNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 7));
 				return thumbBorderLightLightNormalBrushKey;
 			}
 		}
@@ -613,8 +571,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 0;
-				if (thumbBorderLightNormalBrushKey == null) thumbBorderLightNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (thumbBorderLightNormalBrushKey == null) thumbBorderLightNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 0));
 				return thumbBorderLightNormalBrushKey;
 			}
 		}
@@ -626,8 +583,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 3;
-				if (toolBarBorderNormalCornerRadiusKey == null) toolBarBorderNormalCornerRadiusKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (toolBarBorderNormalCornerRadiusKey == null) toolBarBorderNormalCornerRadiusKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 3));
 				return toolBarBorderNormalCornerRadiusKey;
 			}
 		}
@@ -639,8 +595,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 19;
-				if (toolBarBorderNormalThicknessKey == null) toolBarBorderNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (toolBarBorderNormalThicknessKey == null) toolBarBorderNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 19));
 				return toolBarBorderNormalThicknessKey;
 			}
 		}
@@ -652,8 +607,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 7;
-				if (toolBarButtonBackgroundCheckedHoverBrushKey == null) toolBarButtonBackgroundCheckedHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (toolBarButtonBackgroundCheckedHoverBrushKey == null) toolBarButtonBackgroundCheckedHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 7));
 				return toolBarButtonBackgroundCheckedHoverBrushKey;
 			}
 		}
@@ -665,8 +619,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 9;
-				if (toolBarButtonBackgroundCheckedNormalBrushKey == null) toolBarButtonBackgroundCheckedNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (toolBarButtonBackgroundCheckedNormalBrushKey == null) toolBarButtonBackgroundCheckedNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 9));
 				return toolBarButtonBackgroundCheckedNormalBrushKey;
 			}
 		}
@@ -678,8 +631,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 13;
-				if (toolBarButtonBackgroundDisabledBrushKey == null) toolBarButtonBackgroundDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (toolBarButtonBackgroundDisabledBrushKey == null) toolBarButtonBackgroundDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 13));
 				return toolBarButtonBackgroundDisabledBrushKey;
 			}
 		}
@@ -691,8 +643,7 @@ namespace QuaneniaSoftware.Windows.Themes
 		{
 			get
 			{
-				int index = 18;
-				if (toolBarButtonBackgroundHoverBrushKey == null) toolBarButtonBackgroundHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", index));
+				if (toolBarButtonBackgroundHoverBrushKey == null) toolBarButtonBackgroundHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), DrawingContextWrapper.b("", 18));
 				return toolBarButtonBackgroundHoverBrushKey;
 			}
 		}

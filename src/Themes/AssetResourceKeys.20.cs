@@ -3,57 +3,56 @@ namespace QuaneniaSoftware.Windows.Themes {
 	/// Provides access to resource keys to provide certain complex types that can be created based upon a theme's resource references.
 	/// </summary>
 	public static partial class AssetResourceKeys {
-		private static System.Windows.ResourceKey xb;
-		private static System.Windows.ResourceKey xc;
-		private static System.Windows.ResourceKey xd;
-		private static System.Windows.ResourceKey xe;
-		private static System.Windows.ResourceKey xf;
-		private static System.Windows.ResourceKey xg;
-		private static System.Windows.ResourceKey xh;
-		private static System.Windows.ResourceKey xi;
-		private static System.Windows.ResourceKey xj;
-		private static System.Windows.ResourceKey xk;
-		private static System.Windows.ResourceKey xl;
-		private static System.Windows.ResourceKey xm;
-		private static System.Windows.ResourceKey xn;
-		private static System.Windows.ResourceKey xo;
-		private static System.Windows.ResourceKey xp;
-		private static System.Windows.ResourceKey xq;
-		private static System.Windows.ResourceKey xr;
-		private static System.Windows.ResourceKey xs;
-		private static System.Windows.ResourceKey xt;
-		private static System.Windows.ResourceKey xu;
-		private static System.Windows.ResourceKey xv;
-		private static System.Windows.ResourceKey xw;
-		private static System.Windows.ResourceKey xx;
-		private static System.Windows.ResourceKey xy;
-		private static System.Windows.ResourceKey xz;
-		private static System.Windows.ResourceKey ya;
-		private static System.Windows.ResourceKey yb;
-		private static System.Windows.ResourceKey yc;
-		private static System.Windows.ResourceKey yd;
-		private static System.Windows.ResourceKey ye;
-		private static System.Windows.ResourceKey yf;
-		private static System.Windows.ResourceKey yg;
-		private static System.Windows.ResourceKey yh;
-		private static System.Windows.ResourceKey yi;
-		private static System.Windows.ResourceKey yj;
-		private static System.Windows.ResourceKey yk;
-		private static System.Windows.ResourceKey ᪧ;
-		private static System.Windows.ResourceKey yl;
-		private static System.Windows.ResourceKey ym;
-		private static System.Windows.ResourceKey yn;
-		private static System.Windows.ResourceKey yo;
-		private static System.Windows.ResourceKey yp;
+		private static System.Windows.ResourceKey windowTitleBarButtonForegroundActivePressedBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarButtonForegroundInactiveDisabledBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarButtonForegroundInactiveNormalBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarButtonHighlightActiveHoverBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarButtonHighlightActivePressedBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarButtonInnerBorderActiveDisabledBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarButtonInnerBorderActiveHoverBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarButtonInnerBorderActiveNormalBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarButtonInnerBorderActivePressedBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarButtonInnerBorderInactiveDisabledBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarButtonInnerBorderInactiveNormalBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarButtonInnerBorderNormalThicknessKey;
+		private static System.Windows.ResourceKey windowTitleBarButtonPaddingNormalThicknessKey;
+		private static System.Windows.ResourceKey windowTitleBarFontWeightKey;
+		private static System.Windows.ResourceKey windowTitleBarForegroundActiveBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarForegroundInactiveBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarForegroundShadowActiveBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarInnerBorderActiveBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarInnerBorderInactiveBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarQuickAccessToolBarAlignTopBooleanKey;
+		private static System.Windows.ResourceKey windowTitleBarToolBarTrayBackgroundActiveBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarToolBarTrayBackgroundInactiveBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarToolBarTrayBorderActiveBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarToolBarTrayBorderInactiveBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarToolBarTrayHighlightActiveBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarToolBarTrayHighlightInactiveBrushKey;
+		private static System.Windows.ResourceKey windowTitleBarUseAccentBooleanKey;
+		private static System.Windows.ResourceKey windowTitleBarUseSystemFontBooleanKey;
+		private static System.Windows.ResourceKey workspaceDarkBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey workspaceDarkEndBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey workspaceDarkStartBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey workspaceLightBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey workspaceLightEndBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey workspaceLightStartBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey workspaceMediumBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey workspaceMediumEndBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey workspaceMediumForegroundNormalBrushKey;
+		private static System.Windows.ResourceKey workspaceMediumStartBackgroundNormalBrushKey;
+		private static System.Windows.ResourceKey workspaceScrollBarButtonBorderDisabledBrushKey;
+		private static System.Windows.ResourceKey workspaceScrollBarButtonBorderHoverBrushKey;
+		private static System.Windows.ResourceKey workspaceScrollBarButtonBorderNormalBrushKey;
+		private static System.Windows.ResourceKey workspaceScrollBarButtonBorderPressedBrushKey;
 
 		#region Static Members
   #region WindowTitleBarButtonForegroundActivePressedBrushKey
 
 		public static System.Windows.ResourceKey WindowTitleBarButtonForegroundActivePressedBrushKey {
 			get {
-    int b = 11;
-    if ((object)(xb) == null) xb = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xb;
+    if (windowTitleBarButtonForegroundActivePressedBrushKey == null) windowTitleBarButtonForegroundActivePressedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 11));
+    return windowTitleBarButtonForegroundActivePressedBrushKey;
    }
 		}
   #endregion
@@ -61,9 +60,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarButtonForegroundInactiveDisabledBrushKey {
 			get {
-    int b = 12;
-    if ((object)(xc) == null) xc = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xc;
+    if (windowTitleBarButtonForegroundInactiveDisabledBrushKey == null) windowTitleBarButtonForegroundInactiveDisabledBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 12));
+    return windowTitleBarButtonForegroundInactiveDisabledBrushKey;
    }
 		}
   #endregion
@@ -71,9 +69,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarButtonForegroundInactiveNormalBrushKey {
 			get {
-    int b = 16;
-    if ((object)(xd) == null) xd = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xd;
+    if (windowTitleBarButtonForegroundInactiveNormalBrushKey == null) windowTitleBarButtonForegroundInactiveNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 16));
+    return windowTitleBarButtonForegroundInactiveNormalBrushKey;
    }
 		}
   #endregion
@@ -81,9 +78,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarButtonHighlightActiveHoverBrushKey {
 			get {
-    int b = 11;
-    if ((object)(xe) == null) xe = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xe;
+    if (windowTitleBarButtonHighlightActiveHoverBrushKey == null) windowTitleBarButtonHighlightActiveHoverBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 11));
+    return windowTitleBarButtonHighlightActiveHoverBrushKey;
    }
 		}
   #endregion
@@ -91,9 +87,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarButtonHighlightActivePressedBrushKey {
 			get {
-    int b = 8;
-    if ((object)(xf) == null) xf = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xf;
+    if (windowTitleBarButtonHighlightActivePressedBrushKey == null) windowTitleBarButtonHighlightActivePressedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 8));
+    return windowTitleBarButtonHighlightActivePressedBrushKey;
    }
 		}
   #endregion
@@ -101,9 +96,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarButtonInnerBorderActiveDisabledBrushKey {
 			get {
-    int b = 18;
-    if ((object)(xg) == null) xg = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xg;
+    if (windowTitleBarButtonInnerBorderActiveDisabledBrushKey == null) windowTitleBarButtonInnerBorderActiveDisabledBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 18));
+    return windowTitleBarButtonInnerBorderActiveDisabledBrushKey;
    }
 		}
   #endregion
@@ -111,9 +105,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarButtonInnerBorderActiveHoverBrushKey {
 			get {
-    int b = 15;
-    if ((object)(xh) == null) xh = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xh;
+    if (windowTitleBarButtonInnerBorderActiveHoverBrushKey == null) windowTitleBarButtonInnerBorderActiveHoverBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 15));
+    return windowTitleBarButtonInnerBorderActiveHoverBrushKey;
    }
 		}
   #endregion
@@ -121,9 +114,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarButtonInnerBorderActiveNormalBrushKey {
 			get {
-    int b = 1;
-    if ((object)(xi) == null) xi = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xi;
+    if (windowTitleBarButtonInnerBorderActiveNormalBrushKey == null) windowTitleBarButtonInnerBorderActiveNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 1));
+    return windowTitleBarButtonInnerBorderActiveNormalBrushKey;
    }
 		}
   #endregion
@@ -131,9 +123,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarButtonInnerBorderActivePressedBrushKey {
 			get {
-    int b = 16;
-    if ((object)(xj) == null) xj = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xj;
+    if (windowTitleBarButtonInnerBorderActivePressedBrushKey == null) windowTitleBarButtonInnerBorderActivePressedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 16));
+    return windowTitleBarButtonInnerBorderActivePressedBrushKey;
    }
 		}
   #endregion
@@ -141,9 +132,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarButtonInnerBorderInactiveDisabledBrushKey {
 			get {
-    int b = 6;
-    if ((object)(xk) == null) xk = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xk;
+    if (windowTitleBarButtonInnerBorderInactiveDisabledBrushKey == null) windowTitleBarButtonInnerBorderInactiveDisabledBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 6));
+    return windowTitleBarButtonInnerBorderInactiveDisabledBrushKey;
    }
 		}
   #endregion
@@ -151,9 +141,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarButtonInnerBorderInactiveNormalBrushKey {
 			get {
-    int b = 19;
-    if ((object)(xl) == null) xl = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xl;
+    if (windowTitleBarButtonInnerBorderInactiveNormalBrushKey == null) windowTitleBarButtonInnerBorderInactiveNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 19));
+    return windowTitleBarButtonInnerBorderInactiveNormalBrushKey;
    }
 		}
   #endregion
@@ -161,9 +150,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarButtonInnerBorderNormalThicknessKey {
 			get {
-    int b = 3;
-    if ((object)(xm) == null) xm = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xm;
+    if (windowTitleBarButtonInnerBorderNormalThicknessKey == null) windowTitleBarButtonInnerBorderNormalThicknessKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 3));
+    return windowTitleBarButtonInnerBorderNormalThicknessKey;
    }
 		}
   #endregion
@@ -171,9 +159,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarButtonPaddingNormalThicknessKey {
 			get {
-    int b = 10;
-    if ((object)(xn) == null) xn = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xn;
+    if (windowTitleBarButtonPaddingNormalThicknessKey == null) windowTitleBarButtonPaddingNormalThicknessKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 10));
+    return windowTitleBarButtonPaddingNormalThicknessKey;
    }
 		}
   #endregion
@@ -181,9 +168,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarFontWeightKey {
 			get {
-    int b = 0;
-    if ((object)(xo) == null) xo = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xo;
+    if (windowTitleBarFontWeightKey == null) windowTitleBarFontWeightKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 0));
+    return windowTitleBarFontWeightKey;
    }
 		}
   #endregion
@@ -191,9 +177,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarForegroundActiveBrushKey {
 			get {
-    int b = 7;
-    if ((object)(xp) == null) xp = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xp;
+    if (windowTitleBarForegroundActiveBrushKey == null) windowTitleBarForegroundActiveBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 7));
+    return windowTitleBarForegroundActiveBrushKey;
    }
 		}
   #endregion
@@ -201,9 +186,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarForegroundInactiveBrushKey {
 			get {
-    int b = 19;
-    if ((object)(xq) == null) xq = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xq;
+    if (windowTitleBarForegroundInactiveBrushKey == null) windowTitleBarForegroundInactiveBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 19));
+    return windowTitleBarForegroundInactiveBrushKey;
    }
 		}
   #endregion
@@ -211,9 +195,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarForegroundShadowActiveBrushKey {
 			get {
-    int b = 18;
-    if ((object)(xr) == null) xr = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xr;
+    if (windowTitleBarForegroundShadowActiveBrushKey == null) windowTitleBarForegroundShadowActiveBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 18));
+    return windowTitleBarForegroundShadowActiveBrushKey;
    }
 		}
   #endregion
@@ -221,9 +204,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarInnerBorderActiveBrushKey {
 			get {
-    int b = 11;
-    if ((object)(xs) == null) xs = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xs;
+    if (windowTitleBarInnerBorderActiveBrushKey == null) windowTitleBarInnerBorderActiveBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 11));
+    return windowTitleBarInnerBorderActiveBrushKey;
    }
 		}
   #endregion
@@ -231,9 +213,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarInnerBorderInactiveBrushKey {
 			get {
-    int b = 8;
-    if ((object)(xt) == null) xt = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xt;
+    if (windowTitleBarInnerBorderInactiveBrushKey == null) windowTitleBarInnerBorderInactiveBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 8));
+    return windowTitleBarInnerBorderInactiveBrushKey;
    }
 		}
   #endregion
@@ -241,9 +222,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarQuickAccessToolBarAlignTopBooleanKey {
 			get {
-    int b = 10;
-    if ((object)(xu) == null) xu = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xu;
+    if (windowTitleBarQuickAccessToolBarAlignTopBooleanKey == null) windowTitleBarQuickAccessToolBarAlignTopBooleanKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 10));
+    return windowTitleBarQuickAccessToolBarAlignTopBooleanKey;
    }
 		}
   #endregion
@@ -251,9 +231,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarToolBarTrayBackgroundActiveBrushKey {
 			get {
-    int b = 17;
-    if ((object)(xv) == null) xv = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xv;
+    if (windowTitleBarToolBarTrayBackgroundActiveBrushKey == null) windowTitleBarToolBarTrayBackgroundActiveBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 17));
+    return windowTitleBarToolBarTrayBackgroundActiveBrushKey;
    }
 		}
   #endregion
@@ -261,9 +240,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarToolBarTrayBackgroundInactiveBrushKey {
 			get {
-    int b = 12;
-    if ((object)(xw) == null) xw = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xw;
+    if (windowTitleBarToolBarTrayBackgroundInactiveBrushKey == null) windowTitleBarToolBarTrayBackgroundInactiveBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 12));
+    return windowTitleBarToolBarTrayBackgroundInactiveBrushKey;
    }
 		}
   #endregion
@@ -271,9 +249,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarToolBarTrayBorderActiveBrushKey {
 			get {
-    int b = 18;
-    if ((object)(xx) == null) xx = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xx;
+    if (windowTitleBarToolBarTrayBorderActiveBrushKey == null) windowTitleBarToolBarTrayBorderActiveBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 18));
+    return windowTitleBarToolBarTrayBorderActiveBrushKey;
    }
 		}
   #endregion
@@ -281,9 +258,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarToolBarTrayBorderInactiveBrushKey {
 			get {
-    int b = 16;
-    if ((object)(xy) == null) xy = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xy;
+    if (windowTitleBarToolBarTrayBorderInactiveBrushKey == null) windowTitleBarToolBarTrayBorderInactiveBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 16));
+    return windowTitleBarToolBarTrayBorderInactiveBrushKey;
    }
 		}
   #endregion
@@ -291,9 +267,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarToolBarTrayHighlightActiveBrushKey {
 			get {
-    int b = 1;
-    if ((object)(xz) == null) xz = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return xz;
+    if (windowTitleBarToolBarTrayHighlightActiveBrushKey == null) windowTitleBarToolBarTrayHighlightActiveBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 1));
+    return windowTitleBarToolBarTrayHighlightActiveBrushKey;
    }
 		}
   #endregion
@@ -301,9 +276,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarToolBarTrayHighlightInactiveBrushKey {
 			get {
-    int b = 17;
-    if ((object)(ya) == null) ya = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return ya;
+    if (windowTitleBarToolBarTrayHighlightInactiveBrushKey == null) windowTitleBarToolBarTrayHighlightInactiveBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 17));
+    return windowTitleBarToolBarTrayHighlightInactiveBrushKey;
    }
 		}
   #endregion
@@ -311,9 +285,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarUseAccentBooleanKey {
 			get {
-    int b = 8;
-    if ((object)(yb) == null) yb = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return yb;
+    if (windowTitleBarUseAccentBooleanKey == null) windowTitleBarUseAccentBooleanKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 8));
+    return windowTitleBarUseAccentBooleanKey;
    }
 		}
   #endregion
@@ -321,9 +294,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WindowTitleBarUseSystemFontBooleanKey {
 			get {
-    int b = 0;
-    if ((object)(yc) == null) yc = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return yc;
+    if (windowTitleBarUseSystemFontBooleanKey == null) windowTitleBarUseSystemFontBooleanKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 0));
+    return windowTitleBarUseSystemFontBooleanKey;
    }
 		}
   #endregion
@@ -331,9 +303,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WorkspaceDarkBackgroundNormalBrushKey {
 			get {
-    int b = 11;
-    if ((object)(yd) == null) yd = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return yd;
+    if (workspaceDarkBackgroundNormalBrushKey == null) workspaceDarkBackgroundNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 11));
+    return workspaceDarkBackgroundNormalBrushKey;
    }
 		}
   #endregion
@@ -341,9 +312,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WorkspaceDarkEndBackgroundNormalBrushKey {
 			get {
-    int b = 15;
-    if ((object)(ye) == null) ye = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return ye;
+    if (workspaceDarkEndBackgroundNormalBrushKey == null) workspaceDarkEndBackgroundNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 15));
+    return workspaceDarkEndBackgroundNormalBrushKey;
    }
 		}
   #endregion
@@ -351,9 +321,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WorkspaceDarkStartBackgroundNormalBrushKey {
 			get {
-    int b = 15;
-    if ((object)(yf) == null) yf = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return yf;
+    if (workspaceDarkStartBackgroundNormalBrushKey == null) workspaceDarkStartBackgroundNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 15));
+    return workspaceDarkStartBackgroundNormalBrushKey;
    }
 		}
   #endregion
@@ -361,9 +330,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WorkspaceLightBackgroundNormalBrushKey {
 			get {
-    int b = 12;
-    if ((object)(yg) == null) yg = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return yg;
+    if (workspaceLightBackgroundNormalBrushKey == null) workspaceLightBackgroundNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 12));
+    return workspaceLightBackgroundNormalBrushKey;
    }
 		}
   #endregion
@@ -371,9 +339,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WorkspaceLightEndBackgroundNormalBrushKey {
 			get {
-    int b = 3;
-    if ((object)(yh) == null) yh = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return yh;
+    if (workspaceLightEndBackgroundNormalBrushKey == null) workspaceLightEndBackgroundNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 3));
+    return workspaceLightEndBackgroundNormalBrushKey;
    }
 		}
   #endregion
@@ -381,9 +348,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WorkspaceLightStartBackgroundNormalBrushKey {
 			get {
-    int b = 4;
-    if ((object)(yi) == null) yi = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return yi;
+    if (workspaceLightStartBackgroundNormalBrushKey == null) workspaceLightStartBackgroundNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 4));
+    return workspaceLightStartBackgroundNormalBrushKey;
    }
 		}
   #endregion
@@ -391,9 +357,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WorkspaceMediumBackgroundNormalBrushKey {
 			get {
-    int b = 18;
-    if ((object)(yj) == null) yj = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return yj;
+    if (workspaceMediumBackgroundNormalBrushKey == null) workspaceMediumBackgroundNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 18));
+    return workspaceMediumBackgroundNormalBrushKey;
    }
 		}
   #endregion
@@ -401,9 +366,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WorkspaceMediumEndBackgroundNormalBrushKey {
 			get {
-    int b = 9;
-    if ((object)(yk) == null) yk = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return yk;
+    if (workspaceMediumEndBackgroundNormalBrushKey == null) workspaceMediumEndBackgroundNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 9));
+    return workspaceMediumEndBackgroundNormalBrushKey;
    }
 		}
   #endregion
@@ -411,9 +375,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WorkspaceMediumForegroundNormalBrushKey {
 			get {
-    int b = 6;
-    if ((object)(ᪧ) == null) ᪧ = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return ᪧ;
+    if (workspaceMediumForegroundNormalBrushKey == null) workspaceMediumForegroundNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 6));
+    return workspaceMediumForegroundNormalBrushKey;
    }
 		}
   #endregion
@@ -421,9 +384,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WorkspaceMediumStartBackgroundNormalBrushKey {
 			get {
-    int b = 13;
-    if ((object)(yl) == null) yl = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return yl;
+    if (workspaceMediumStartBackgroundNormalBrushKey == null) workspaceMediumStartBackgroundNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 13));
+    return workspaceMediumStartBackgroundNormalBrushKey;
    }
 		}
   #endregion
@@ -431,9 +393,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonBorderDisabledBrushKey {
 			get {
-    int b = 7;
-    if ((object)(ym) == null) ym = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return ym;
+    if (workspaceScrollBarButtonBorderDisabledBrushKey == null) workspaceScrollBarButtonBorderDisabledBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 7));
+    return workspaceScrollBarButtonBorderDisabledBrushKey;
    }
 		}
   #endregion
@@ -441,9 +402,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonBorderHoverBrushKey {
 			get {
-    int b = 3;
-    if ((object)(yn) == null) yn = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return yn;
+    if (workspaceScrollBarButtonBorderHoverBrushKey == null) workspaceScrollBarButtonBorderHoverBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 3));
+    return workspaceScrollBarButtonBorderHoverBrushKey;
    }
 		}
   #endregion
@@ -451,9 +411,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonBorderNormalBrushKey {
 			get {
-    int b = 18;
-    if ((object)(yo) == null) yo = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return yo;
+    if (workspaceScrollBarButtonBorderNormalBrushKey == null) workspaceScrollBarButtonBorderNormalBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 18));
+    return workspaceScrollBarButtonBorderNormalBrushKey;
    }
 		}
   #endregion
@@ -461,9 +420,8 @@ namespace QuaneniaSoftware.Windows.Themes {
 
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonBorderPressedBrushKey {
 			get {
-    int b = 4;
-    if ((object)(yp) == null) yp = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("",b));
-    return yp;
+    if (workspaceScrollBarButtonBorderPressedBrushKey == null) workspaceScrollBarButtonBorderPressedBrushKey = new System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 4));
+    return workspaceScrollBarButtonBorderPressedBrushKey;
    }
 		}
   #endregion

@@ -46,7 +46,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonGlyphBackgroundDisabled brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonGlyphBackgroundDisabledBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonGlyphBackgroundDisabledBrushKey == null) workspaceScrollBarButtonGlyphBackgroundDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 4));
+				if (workspaceScrollBarButtonGlyphBackgroundDisabledBrushKey == null) workspaceScrollBarButtonGlyphBackgroundDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 4));
 				return workspaceScrollBarButtonGlyphBackgroundDisabledBrushKey;
 			}
 		}
@@ -54,7 +54,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonGlyphBackgroundHover brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonGlyphBackgroundHoverBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonGlyphBackgroundHoverBrushKey == null) workspaceScrollBarButtonGlyphBackgroundHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 7));
+				if (workspaceScrollBarButtonGlyphBackgroundHoverBrushKey == null) workspaceScrollBarButtonGlyphBackgroundHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 7));
 				return workspaceScrollBarButtonGlyphBackgroundHoverBrushKey;
 			}
 		}
@@ -62,7 +62,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonGlyphBackgroundNormal brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonGlyphBackgroundNormalBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonGlyphBackgroundNormalBrushKey == null) workspaceScrollBarButtonGlyphBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 19));
+				if (workspaceScrollBarButtonGlyphBackgroundNormalBrushKey == null) workspaceScrollBarButtonGlyphBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 19));
 				return workspaceScrollBarButtonGlyphBackgroundNormalBrushKey;
 			}
 		}
@@ -70,7 +70,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonGlyphBackgroundPressed brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonGlyphBackgroundPressedBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonGlyphBackgroundPressedBrushKey == null) workspaceScrollBarButtonGlyphBackgroundPressedBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 14));
+				if (workspaceScrollBarButtonGlyphBackgroundPressedBrushKey == null) workspaceScrollBarButtonGlyphBackgroundPressedBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 14));
 				return workspaceScrollBarButtonGlyphBackgroundPressedBrushKey;
 			}
 		}
@@ -78,7 +78,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonHighlightDisabled brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonHighlightDisabledBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonHighlightDisabledBrushKey == null) workspaceScrollBarButtonHighlightDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 12));
+				if (workspaceScrollBarButtonHighlightDisabledBrushKey == null) workspaceScrollBarButtonHighlightDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 12));
 				return workspaceScrollBarButtonHighlightDisabledBrushKey;
 			}
 		}
@@ -86,7 +86,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonHighlightHover brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonHighlightHoverBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonHighlightHoverBrushKey == null) workspaceScrollBarButtonHighlightHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 11));
+				if (workspaceScrollBarButtonHighlightHoverBrushKey == null) workspaceScrollBarButtonHighlightHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 11));
 				return workspaceScrollBarButtonHighlightHoverBrushKey;
 			}
 		}
@@ -94,7 +94,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonHighlightNormal brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonHighlightNormalBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonHighlightNormalBrushKey == null) workspaceScrollBarButtonHighlightNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 5));
+				if (workspaceScrollBarButtonHighlightNormalBrushKey == null) workspaceScrollBarButtonHighlightNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 5));
 				return workspaceScrollBarButtonHighlightNormalBrushKey;
 			}
 		}
@@ -102,7 +102,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonHighlightPressed brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonHighlightPressedBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonHighlightPressedBrushKey == null) workspaceScrollBarButtonHighlightPressedBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 11));
+				if (workspaceScrollBarButtonHighlightPressedBrushKey == null) workspaceScrollBarButtonHighlightPressedBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 11));
 				return workspaceScrollBarButtonHighlightPressedBrushKey;
 			}
 		}
@@ -110,7 +110,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonHorizontalBackgroundDisabled brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonHorizontalBackgroundDisabledBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonHorizontalBackgroundDisabledBrushKey == null) workspaceScrollBarButtonHorizontalBackgroundDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 1));
+				if (workspaceScrollBarButtonHorizontalBackgroundDisabledBrushKey == null) workspaceScrollBarButtonHorizontalBackgroundDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 1));
 				return workspaceScrollBarButtonHorizontalBackgroundDisabledBrushKey;
 			}
 		}
@@ -118,7 +118,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonHorizontalBackgroundHover brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonHorizontalBackgroundHoverBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonHorizontalBackgroundHoverBrushKey == null) workspaceScrollBarButtonHorizontalBackgroundHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 19));
+				if (workspaceScrollBarButtonHorizontalBackgroundHoverBrushKey == null) workspaceScrollBarButtonHorizontalBackgroundHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 19));
 				return workspaceScrollBarButtonHorizontalBackgroundHoverBrushKey;
 			}
 		}
@@ -126,7 +126,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonHorizontalBackgroundNormal brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonHorizontalBackgroundNormalBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonHorizontalBackgroundNormalBrushKey == null) workspaceScrollBarButtonHorizontalBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 15));
+				if (workspaceScrollBarButtonHorizontalBackgroundNormalBrushKey == null) workspaceScrollBarButtonHorizontalBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 15));
 				return workspaceScrollBarButtonHorizontalBackgroundNormalBrushKey;
 			}
 		}
@@ -134,7 +134,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonHorizontalBackgroundPressed brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonHorizontalBackgroundPressedBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonHorizontalBackgroundPressedBrushKey == null) workspaceScrollBarButtonHorizontalBackgroundPressedBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 5));
+				if (workspaceScrollBarButtonHorizontalBackgroundPressedBrushKey == null) workspaceScrollBarButtonHorizontalBackgroundPressedBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 5));
 				return workspaceScrollBarButtonHorizontalBackgroundPressedBrushKey;
 			}
 		}
@@ -142,7 +142,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonInnerBorderDisabled brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonInnerBorderDisabledBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonInnerBorderDisabledBrushKey == null) workspaceScrollBarButtonInnerBorderDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 7));
+				if (workspaceScrollBarButtonInnerBorderDisabledBrushKey == null) workspaceScrollBarButtonInnerBorderDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 7));
 				return workspaceScrollBarButtonInnerBorderDisabledBrushKey;
 			}
 		}
@@ -150,7 +150,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonInnerBorderHover brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonInnerBorderHoverBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonInnerBorderHoverBrushKey == null) workspaceScrollBarButtonInnerBorderHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 18));
+				if (workspaceScrollBarButtonInnerBorderHoverBrushKey == null) workspaceScrollBarButtonInnerBorderHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 18));
 				return workspaceScrollBarButtonInnerBorderHoverBrushKey;
 			}
 		}
@@ -158,7 +158,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonInnerBorderNormal brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonInnerBorderNormalBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonInnerBorderNormalBrushKey == null) workspaceScrollBarButtonInnerBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 13));
+				if (workspaceScrollBarButtonInnerBorderNormalBrushKey == null) workspaceScrollBarButtonInnerBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 13));
 				return workspaceScrollBarButtonInnerBorderNormalBrushKey;
 			}
 		}
@@ -166,7 +166,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonInnerBorderPressed brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonInnerBorderPressedBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonInnerBorderPressedBrushKey == null) workspaceScrollBarButtonInnerBorderPressedBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 0));
+				if (workspaceScrollBarButtonInnerBorderPressedBrushKey == null) workspaceScrollBarButtonInnerBorderPressedBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 0));
 				return workspaceScrollBarButtonInnerBorderPressedBrushKey;
 			}
 		}
@@ -174,7 +174,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonVerticalBackgroundDisabled brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonVerticalBackgroundDisabledBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonVerticalBackgroundDisabledBrushKey == null) workspaceScrollBarButtonVerticalBackgroundDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 9));
+				if (workspaceScrollBarButtonVerticalBackgroundDisabledBrushKey == null) workspaceScrollBarButtonVerticalBackgroundDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 9));
 				return workspaceScrollBarButtonVerticalBackgroundDisabledBrushKey;
 			}
 		}
@@ -182,7 +182,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonVerticalBackgroundHover brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonVerticalBackgroundHoverBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonVerticalBackgroundHoverBrushKey == null) workspaceScrollBarButtonVerticalBackgroundHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 11));
+				if (workspaceScrollBarButtonVerticalBackgroundHoverBrushKey == null) workspaceScrollBarButtonVerticalBackgroundHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 11));
 				return workspaceScrollBarButtonVerticalBackgroundHoverBrushKey;
 			}
 		}
@@ -190,7 +190,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonVerticalBackgroundNormal brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonVerticalBackgroundNormalBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonVerticalBackgroundNormalBrushKey == null) workspaceScrollBarButtonVerticalBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 9));
+				if (workspaceScrollBarButtonVerticalBackgroundNormalBrushKey == null) workspaceScrollBarButtonVerticalBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 9));
 				return workspaceScrollBarButtonVerticalBackgroundNormalBrushKey;
 			}
 		}
@@ -198,7 +198,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarButtonVerticalBackgroundPressed brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarButtonVerticalBackgroundPressedBrushKey {
 			get {
-				if ((object)workspaceScrollBarButtonVerticalBackgroundPressedBrushKey == null) workspaceScrollBarButtonVerticalBackgroundPressedBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 14));
+				if (workspaceScrollBarButtonVerticalBackgroundPressedBrushKey == null) workspaceScrollBarButtonVerticalBackgroundPressedBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 14));
 				return workspaceScrollBarButtonVerticalBackgroundPressedBrushKey;
 			}
 		}
@@ -206,7 +206,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarHorizontalBackgroundDisabled brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarHorizontalBackgroundDisabledBrushKey {
 			get {
-				if ((object)workspaceScrollBarHorizontalBackgroundDisabledBrushKey == null) workspaceScrollBarHorizontalBackgroundDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 10));
+				if (workspaceScrollBarHorizontalBackgroundDisabledBrushKey == null) workspaceScrollBarHorizontalBackgroundDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 10));
 				return workspaceScrollBarHorizontalBackgroundDisabledBrushKey;
 			}
 		}
@@ -214,7 +214,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarHorizontalBackgroundNormal brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarHorizontalBackgroundNormalBrushKey {
 			get {
-				if ((object)workspaceScrollBarHorizontalBackgroundNormalBrushKey == null) workspaceScrollBarHorizontalBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 1));
+				if (workspaceScrollBarHorizontalBackgroundNormalBrushKey == null) workspaceScrollBarHorizontalBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 1));
 				return workspaceScrollBarHorizontalBackgroundNormalBrushKey;
 			}
 		}
@@ -222,7 +222,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarHorizontalBackgroundPressed brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarHorizontalBackgroundPressedBrushKey {
 			get {
-				if ((object)workspaceScrollBarHorizontalBackgroundPressedBrushKey == null) workspaceScrollBarHorizontalBackgroundPressedBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 10));
+				if (workspaceScrollBarHorizontalBackgroundPressedBrushKey == null) workspaceScrollBarHorizontalBackgroundPressedBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 10));
 				return workspaceScrollBarHorizontalBackgroundPressedBrushKey;
 			}
 		}
@@ -230,7 +230,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarThumbGlyphBackgroundHover brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarThumbGlyphBackgroundHoverBrushKey {
 			get {
-				if ((object)workspaceScrollBarThumbGlyphBackgroundHoverBrushKey == null) workspaceScrollBarThumbGlyphBackgroundHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 6));
+				if (workspaceScrollBarThumbGlyphBackgroundHoverBrushKey == null) workspaceScrollBarThumbGlyphBackgroundHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 6));
 				return workspaceScrollBarThumbGlyphBackgroundHoverBrushKey;
 			}
 		}
@@ -238,7 +238,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarThumbGlyphBackgroundNormal brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarThumbGlyphBackgroundNormalBrushKey {
 			get {
-				if ((object)workspaceScrollBarThumbGlyphBackgroundNormalBrushKey == null) workspaceScrollBarThumbGlyphBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 19));
+				if (workspaceScrollBarThumbGlyphBackgroundNormalBrushKey == null) workspaceScrollBarThumbGlyphBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 19));
 				return workspaceScrollBarThumbGlyphBackgroundNormalBrushKey;
 			}
 		}
@@ -246,7 +246,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarThumbGlyphBackgroundPressed brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarThumbGlyphBackgroundPressedBrushKey {
 			get {
-				if ((object)workspaceScrollBarThumbGlyphBackgroundPressedBrushKey == null) workspaceScrollBarThumbGlyphBackgroundPressedBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 5));
+				if (workspaceScrollBarThumbGlyphBackgroundPressedBrushKey == null) workspaceScrollBarThumbGlyphBackgroundPressedBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 5));
 				return workspaceScrollBarThumbGlyphBackgroundPressedBrushKey;
 			}
 		}
@@ -254,7 +254,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarThumbGlyphHighlightNormal brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarThumbGlyphHighlightNormalBrushKey {
 			get {
-				if ((object)workspaceScrollBarThumbGlyphHighlightNormalBrushKey == null) workspaceScrollBarThumbGlyphHighlightNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 1));
+				if (workspaceScrollBarThumbGlyphHighlightNormalBrushKey == null) workspaceScrollBarThumbGlyphHighlightNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 1));
 				return workspaceScrollBarThumbGlyphHighlightNormalBrushKey;
 			}
 		}
@@ -262,7 +262,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarVerticalBackgroundDisabled brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarVerticalBackgroundDisabledBrushKey {
 			get {
-				if ((object)workspaceScrollBarVerticalBackgroundDisabledBrushKey == null) workspaceScrollBarVerticalBackgroundDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 17));
+				if (workspaceScrollBarVerticalBackgroundDisabledBrushKey == null) workspaceScrollBarVerticalBackgroundDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 17));
 				return workspaceScrollBarVerticalBackgroundDisabledBrushKey;
 			}
 		}
@@ -270,7 +270,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarVerticalBackgroundNormal brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarVerticalBackgroundNormalBrushKey {
 			get {
-				if ((object)workspaceScrollBarVerticalBackgroundNormalBrushKey == null) workspaceScrollBarVerticalBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 12));
+				if (workspaceScrollBarVerticalBackgroundNormalBrushKey == null) workspaceScrollBarVerticalBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 12));
 				return workspaceScrollBarVerticalBackgroundNormalBrushKey;
 			}
 		}
@@ -278,7 +278,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollBarVerticalBackgroundPressed brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollBarVerticalBackgroundPressedBrushKey {
 			get {
-				if ((object)workspaceScrollBarVerticalBackgroundPressedBrushKey == null) workspaceScrollBarVerticalBackgroundPressedBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 4));
+				if (workspaceScrollBarVerticalBackgroundPressedBrushKey == null) workspaceScrollBarVerticalBackgroundPressedBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 4));
 				return workspaceScrollBarVerticalBackgroundPressedBrushKey;
 			}
 		}
@@ -286,7 +286,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceScrollViewerSpacerBackgroundNormal brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceScrollViewerSpacerBackgroundNormalBrushKey {
 			get {
-				if ((object)workspaceScrollViewerSpacerBackgroundNormalBrushKey == null) workspaceScrollViewerSpacerBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 4));
+				if (workspaceScrollViewerSpacerBackgroundNormalBrushKey == null) workspaceScrollViewerSpacerBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 4));
 				return workspaceScrollViewerSpacerBackgroundNormalBrushKey;
 			}
 		}
@@ -294,7 +294,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceToolBarTrayHorizontalBackgroundNormal brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceToolBarTrayHorizontalBackgroundNormalBrushKey {
 			get {
-				if ((object)workspaceToolBarTrayHorizontalBackgroundNormalBrushKey == null) workspaceToolBarTrayHorizontalBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 5));
+				if (workspaceToolBarTrayHorizontalBackgroundNormalBrushKey == null) workspaceToolBarTrayHorizontalBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 5));
 				return workspaceToolBarTrayHorizontalBackgroundNormalBrushKey;
 			}
 		}
@@ -302,7 +302,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceToolBarTrayHorizontalBorderNormal brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceToolBarTrayHorizontalBorderNormalBrushKey {
 			get {
-				if ((object)workspaceToolBarTrayHorizontalBorderNormalBrushKey == null) workspaceToolBarTrayHorizontalBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 12));
+				if (workspaceToolBarTrayHorizontalBorderNormalBrushKey == null) workspaceToolBarTrayHorizontalBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 12));
 				return workspaceToolBarTrayHorizontalBorderNormalBrushKey;
 			}
 		}
@@ -310,7 +310,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceToolBarTrayRoundBackgroundNormal brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceToolBarTrayRoundBackgroundNormalBrushKey {
 			get {
-				if ((object)workspaceToolBarTrayRoundBackgroundNormalBrushKey == null) workspaceToolBarTrayRoundBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 12));
+				if (workspaceToolBarTrayRoundBackgroundNormalBrushKey == null) workspaceToolBarTrayRoundBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 12));
 				return workspaceToolBarTrayRoundBackgroundNormalBrushKey;
 			}
 		}
@@ -318,7 +318,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceToolBarTrayRoundBorderNormal brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceToolBarTrayRoundBorderNormalBrushKey {
 			get {
-				if ((object)workspaceToolBarTrayRoundBorderNormalBrushKey == null) workspaceToolBarTrayRoundBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 8));
+				if (workspaceToolBarTrayRoundBorderNormalBrushKey == null) workspaceToolBarTrayRoundBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 8));
 				return workspaceToolBarTrayRoundBorderNormalBrushKey;
 			}
 		}
@@ -326,7 +326,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceToolBarTrayVerticalBackgroundNormal brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceToolBarTrayVerticalBackgroundNormalBrushKey {
 			get {
-				if ((object)workspaceToolBarTrayVerticalBackgroundNormalBrushKey == null) workspaceToolBarTrayVerticalBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 11));
+				if (workspaceToolBarTrayVerticalBackgroundNormalBrushKey == null) workspaceToolBarTrayVerticalBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 11));
 				return workspaceToolBarTrayVerticalBackgroundNormalBrushKey;
 			}
 		}
@@ -334,7 +334,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceToolBarTrayVerticalBorderNormal brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceToolBarTrayVerticalBorderNormalBrushKey {
 			get {
-				if ((object)workspaceToolBarTrayVerticalBorderNormalBrushKey == null) workspaceToolBarTrayVerticalBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 16));
+				if (workspaceToolBarTrayVerticalBorderNormalBrushKey == null) workspaceToolBarTrayVerticalBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 16));
 				return workspaceToolBarTrayVerticalBorderNormalBrushKey;
 			}
 		}
@@ -342,7 +342,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceVeryDarkBackgroundNormal brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceVeryDarkBackgroundNormalBrushKey {
 			get {
-				if ((object)workspaceVeryDarkBackgroundNormalBrushKey == null) workspaceVeryDarkBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 7));
+				if (workspaceVeryDarkBackgroundNormalBrushKey == null) workspaceVeryDarkBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 7));
 				return workspaceVeryDarkBackgroundNormalBrushKey;
 			}
 		}
@@ -350,7 +350,7 @@ namespace QuaneniaSoftware.Windows.Themes {
 		///<summary>Gets the resource key for the WorkspaceVeryDarkForegroundNormal brush.</summary>
 		public static System.Windows.ResourceKey WorkspaceVeryDarkForegroundNormalBrushKey {
 			get {
-				if ((object)workspaceVeryDarkForegroundNormalBrushKey == null) workspaceVeryDarkForegroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), (object)QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 4));
+				if (workspaceVeryDarkForegroundNormalBrushKey == null) workspaceVeryDarkForegroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.DecodeString("", 4));
 				return workspaceVeryDarkForegroundNormalBrushKey;
 			}
 		}

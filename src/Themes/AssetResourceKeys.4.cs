@@ -3,64 +3,63 @@ namespace QuaneniaSoftware.Windows.Themes {
 	///		Represents a helper class access to theme asset resources.
 	/// </summary>
 	public static partial class AssetResourceKeys {
-		private static global::System.Windows.ResourceKey ki;
-		private static global::System.Windows.ResourceKey kj;
-		private static global::System.Windows.ResourceKey kk;
-		private static global::System.Windows.ResourceKey kl;
-		private static global::System.Windows.ResourceKey km;
-		private static global::System.Windows.ResourceKey kn;
-		private static global::System.Windows.ResourceKey ᝠ;
-		private static global::System.Windows.ResourceKey ᝡ;
-		private static global::System.Windows.ResourceKey ᝢ;
-		private static global::System.Windows.ResourceKey ᝣ;
-		private static global::System.Windows.ResourceKey ᝤ;
-		private static global::System.Windows.ResourceKey ᝥ;
-		private static global::System.Windows.ResourceKey ᝦ;
-		private static global::System.Windows.ResourceKey ᝧ;
-		private static global::System.Windows.ResourceKey ᝨ;
-		private static global::System.Windows.ResourceKey ᝩ;
-		private static global::System.Windows.ResourceKey ᝪ;
-		private static global::System.Windows.ResourceKey ᝫ;
-		private static global::System.Windows.ResourceKey ᝬ;
-		private static global::System.Windows.ResourceKey ko;
-		private static global::System.Windows.ResourceKey ᝮ;
-		private static global::System.Windows.ResourceKey ᝯ;
-		private static global::System.Windows.ResourceKey ᝰ;
-		private static global::System.Windows.ResourceKey kp;
-		private static global::System.Windows.ResourceKey kq;
-		private static global::System.Windows.ResourceKey kr;
-		private static global::System.Windows.ResourceKey ks;
-		private static global::System.Windows.ResourceKey kt;
-		private static global::System.Windows.ResourceKey ku;
-		private static global::System.Windows.ResourceKey kv;
-		private static global::System.Windows.ResourceKey kw;
-		private static global::System.Windows.ResourceKey kx;
-		private static global::System.Windows.ResourceKey ky;
-		private static global::System.Windows.ResourceKey kz;
-		private static global::System.Windows.ResourceKey la;
-		private static global::System.Windows.ResourceKey lb;
-		private static global::System.Windows.ResourceKey lc;
-		private static global::System.Windows.ResourceKey ld;
-		private static global::System.Windows.ResourceKey ក;
-		private static global::System.Windows.ResourceKey ខ;
-		private static global::System.Windows.ResourceKey គ;
-		private static global::System.Windows.ResourceKey ឃ;
-		private static global::System.Windows.ResourceKey ង;
-		private static global::System.Windows.ResourceKey ច;
-		private static global::System.Windows.ResourceKey ឆ;
-		private static global::System.Windows.ResourceKey ជ;
-		private static global::System.Windows.ResourceKey ឈ;
-		private static global::System.Windows.ResourceKey ញ;
+		private static global::System.Windows.ResourceKey bulletGlyphBorderIndeterminateNormalBrushKey;
+		private static global::System.Windows.ResourceKey bulletGlyphBorderIndeterminatePressedBrushKey;
+		private static global::System.Windows.ResourceKey bulletGlyphUseAlternateGeometryBooleanKey;
+		private static global::System.Windows.ResourceKey bulletInnerBackgroundDisabledBrushKey;
+		private static global::System.Windows.ResourceKey bulletInnerBackgroundHoverBrushKey;
+		private static global::System.Windows.ResourceKey bulletInnerBackgroundNormalBrushKey;
+		private static global::System.Windows.ResourceKey bulletInnerBackgroundPressedBrushKey;
+		private static global::System.Windows.ResourceKey bulletInnerBorderDisabledBrushKey;
+		private static global::System.Windows.ResourceKey bulletInnerBorderHoverBrushKey;
+		private static global::System.Windows.ResourceKey bulletInnerBorderNormalBrushKey;
+		private static global::System.Windows.ResourceKey bulletInnerBorderPressedBrushKey;
+		private static global::System.Windows.ResourceKey bulletIsAnimationEnabledBooleanKey;
+		private static global::System.Windows.ResourceKey bulletRoundGlyphBackgroundCheckedDisabledBrushKey;
+		private static global::System.Windows.ResourceKey bulletRoundGlyphBackgroundCheckedHoverBrushKey;
+		private static global::System.Windows.ResourceKey bulletRoundGlyphBackgroundCheckedNormalBrushKey;
+		private static global::System.Windows.ResourceKey bulletRoundGlyphBackgroundCheckedPressedBrushKey;
+		private static global::System.Windows.ResourceKey bulletRoundGlyphBorderCheckedDisabledBrushKey;
+		private static global::System.Windows.ResourceKey bulletRoundGlyphBorderCheckedNormalBrushKey;
+		private static global::System.Windows.ResourceKey bulletSquareGlyphBackgroundCheckedDisabledBrushKey;
+		private static global::System.Windows.ResourceKey bulletSquareGlyphBackgroundCheckedHoverBrushKey;
+		private static global::System.Windows.ResourceKey bulletSquareGlyphBackgroundCheckedNormalBrushKey;
+		private static global::System.Windows.ResourceKey bulletSquareGlyphBackgroundCheckedPressedBrushKey;
+		private static global::System.Windows.ResourceKey bulletSquareGlyphBorderCheckedDisabledBrushKey;
+		private static global::System.Windows.ResourceKey bulletSquareGlyphBorderCheckedNormalBrushKey;
+		private static global::System.Windows.ResourceKey buttonBackgroundDefaultedBrushKey;
+		private static global::System.Windows.ResourceKey buttonBackgroundDisabledBrushKey;
+		private static global::System.Windows.ResourceKey buttonBackgroundHoverBrushKey;
+		private static global::System.Windows.ResourceKey buttonBackgroundNormalBrushKey;
+		private static global::System.Windows.ResourceKey buttonBackgroundPressedBrushKey;
+		private static global::System.Windows.ResourceKey buttonBorderDefaultedBrushKey;
+		private static global::System.Windows.ResourceKey buttonBorderDisabledBrushKey;
+		private static global::System.Windows.ResourceKey buttonBorderHoverBrushKey;
+		private static global::System.Windows.ResourceKey buttonBorderNormalBrushKey;
+		private static global::System.Windows.ResourceKey buttonBorderNormalCornerRadiusKey;
+		private static global::System.Windows.ResourceKey buttonBorderNormalThicknessKey;
+		private static global::System.Windows.ResourceKey buttonBorderPressedBrushKey;
+		private static global::System.Windows.ResourceKey buttonDarkBackgroundNormalBrushKey;
+		private static global::System.Windows.ResourceKey buttonElementChromeBorderStyleKey;
+		private static global::System.Windows.ResourceKey buttonForegroundDefaultedBrushKey;
+		private static global::System.Windows.ResourceKey buttonForegroundHoverBrushKey;
+		private static global::System.Windows.ResourceKey buttonForegroundPressedBrushKey;
+		private static global::System.Windows.ResourceKey buttonHighlightDefaultedBrushKey;
+		private static global::System.Windows.ResourceKey buttonHighlightDisabledBrushKey;
+		private static global::System.Windows.ResourceKey buttonHighlightHoverBrushKey;
+		private static global::System.Windows.ResourceKey buttonHighlightNormalBrushKey;
+		private static global::System.Windows.ResourceKey buttonHighlightPressedBrushKey;
+		private static global::System.Windows.ResourceKey buttonInnerBorderDefaultedBrushKey;
+		private static global::System.Windows.ResourceKey buttonInnerBorderDisabledBrushKey;
 
 		/// <summary>
 		///		Gets the resource key for BulletGlyphBorderIndeterminateNormalBrush.
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletGlyphBorderIndeterminateNormalBrushKey {
 			get {
-				int b = 9;
-				if (ki == null)
-					ki = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ki;
+				if (bulletGlyphBorderIndeterminateNormalBrushKey == null)
+					bulletGlyphBorderIndeterminateNormalBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 9));
+				return bulletGlyphBorderIndeterminateNormalBrushKey;
 			}
 		}
 		
@@ -69,10 +68,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletGlyphBorderIndeterminatePressedBrushKey {
 			get {
-				int b = 14;
-				if (kj == null)
-					kj = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return kj;
+				if (bulletGlyphBorderIndeterminatePressedBrushKey == null)
+					bulletGlyphBorderIndeterminatePressedBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 14));
+				return bulletGlyphBorderIndeterminatePressedBrushKey;
 			}
 		}
 		
@@ -81,10 +79,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletGlyphUseAlternateGeometryBooleanKey {
 			get {
-				int b = 15;
-				if (kk == null)
-					kk = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return kk;
+				if (bulletGlyphUseAlternateGeometryBooleanKey == null)
+					bulletGlyphUseAlternateGeometryBooleanKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 15));
+				return bulletGlyphUseAlternateGeometryBooleanKey;
 			}
 		}
 		
@@ -93,10 +90,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletInnerBackgroundDisabledBrushKey {
 			get {
-				int b = 16;
-				if (kl == null)
-					kl = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return kl;
+				if (bulletInnerBackgroundDisabledBrushKey == null)
+					bulletInnerBackgroundDisabledBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 16));
+				return bulletInnerBackgroundDisabledBrushKey;
 			}
 		}
 		
@@ -105,10 +101,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletInnerBackgroundHoverBrushKey {
 			get {
-				int b = 7;
-				if (km == null)
-					km = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return km;
+				if (bulletInnerBackgroundHoverBrushKey == null)
+					bulletInnerBackgroundHoverBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 7));
+				return bulletInnerBackgroundHoverBrushKey;
 			}
 		}
 		
@@ -117,10 +112,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletInnerBackgroundNormalBrushKey {
 			get {
-				int b = 9;
-				if (kn == null)
-					kn = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return kn;
+				if (bulletInnerBackgroundNormalBrushKey == null)
+					bulletInnerBackgroundNormalBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 9));
+				return bulletInnerBackgroundNormalBrushKey;
 			}
 		}
 		
@@ -129,10 +123,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletInnerBackgroundPressedBrushKey {
 			get {
-				int b = 7;
-				if (ᝠ == null)
-					ᝠ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ᝠ;
+				if (bulletInnerBackgroundPressedBrushKey == null)
+					bulletInnerBackgroundPressedBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 7));
+				return bulletInnerBackgroundPressedBrushKey;
 			}
 		}
 		
@@ -141,10 +134,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletInnerBorderDisabledBrushKey {
 			get {
-				int b = 2;
-				if (ᝡ == null)
-					ᝡ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ᝡ;
+				if (bulletInnerBorderDisabledBrushKey == null)
+					bulletInnerBorderDisabledBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 2));
+				return bulletInnerBorderDisabledBrushKey;
 			}
 		}
 		
@@ -153,10 +145,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletInnerBorderHoverBrushKey {
 			get {
-				int b = 2;
-				if (ᝢ == null)
-					ᝢ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ᝢ;
+				if (bulletInnerBorderHoverBrushKey == null)
+					bulletInnerBorderHoverBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 2));
+				return bulletInnerBorderHoverBrushKey;
 			}
 		}
 		
@@ -165,10 +156,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletInnerBorderNormalBrushKey {
 			get {
-				int b = 5;
-				if (ᝣ == null)
-					ᝣ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ᝣ;
+				if (bulletInnerBorderNormalBrushKey == null)
+					bulletInnerBorderNormalBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 5));
+				return bulletInnerBorderNormalBrushKey;
 			}
 		}
 		
@@ -177,10 +167,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletInnerBorderPressedBrushKey {
 			get {
-				int b = 1;
-				if (ᝤ == null)
-					ᝤ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ᝤ;
+				if (bulletInnerBorderPressedBrushKey == null)
+					bulletInnerBorderPressedBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 1));
+				return bulletInnerBorderPressedBrushKey;
 			}
 		}
 		
@@ -189,10 +178,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletIsAnimationEnabledBooleanKey {
 			get {
-				int b = 5;
-				if (ᝥ == null)
-					ᝥ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ᝥ;
+				if (bulletIsAnimationEnabledBooleanKey == null)
+					bulletIsAnimationEnabledBooleanKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 5));
+				return bulletIsAnimationEnabledBooleanKey;
 			}
 		}
 		
@@ -201,10 +189,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletRoundGlyphBackgroundCheckedDisabledBrushKey {
 			get {
-				int b = 6;
-				if (ᝦ == null)
-					ᝦ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ᝦ;
+				if (bulletRoundGlyphBackgroundCheckedDisabledBrushKey == null)
+					bulletRoundGlyphBackgroundCheckedDisabledBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 6));
+				return bulletRoundGlyphBackgroundCheckedDisabledBrushKey;
 			}
 		}
 		
@@ -213,10 +200,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletRoundGlyphBackgroundCheckedHoverBrushKey {
 			get {
-				int b = 6;
-				if (ᝧ == null)
-					ᝧ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ᝧ;
+				if (bulletRoundGlyphBackgroundCheckedHoverBrushKey == null)
+					bulletRoundGlyphBackgroundCheckedHoverBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 6));
+				return bulletRoundGlyphBackgroundCheckedHoverBrushKey;
 			}
 		}
 		
@@ -225,10 +211,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletRoundGlyphBackgroundCheckedNormalBrushKey {
 			get {
-				int b = 12;
-				if (ᝨ == null)
-					ᝨ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ᝨ;
+				if (bulletRoundGlyphBackgroundCheckedNormalBrushKey == null)
+					bulletRoundGlyphBackgroundCheckedNormalBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 12));
+				return bulletRoundGlyphBackgroundCheckedNormalBrushKey;
 			}
 		}
 		
@@ -237,10 +222,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletRoundGlyphBackgroundCheckedPressedBrushKey {
 			get {
-				int b = 12;
-				if (ᝩ == null)
-					ᝩ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ᝩ;
+				if (bulletRoundGlyphBackgroundCheckedPressedBrushKey == null)
+					bulletRoundGlyphBackgroundCheckedPressedBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 12));
+				return bulletRoundGlyphBackgroundCheckedPressedBrushKey;
 			}
 		}
 		
@@ -249,10 +233,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletRoundGlyphBorderCheckedDisabledBrushKey {
 			get {
-				int b = 7;
-				if (ᝪ == null)
-					ᝪ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ᝪ;
+				if (bulletRoundGlyphBorderCheckedDisabledBrushKey == null)
+					bulletRoundGlyphBorderCheckedDisabledBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 7));
+				return bulletRoundGlyphBorderCheckedDisabledBrushKey;
 			}
 		}
 		
@@ -261,10 +244,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletRoundGlyphBorderCheckedNormalBrushKey {
 			get {
-				int b = 10;
-				if (ᝫ == null)
-					ᝫ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ᝫ;
+				if (bulletRoundGlyphBorderCheckedNormalBrushKey == null)
+					bulletRoundGlyphBorderCheckedNormalBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 10));
+				return bulletRoundGlyphBorderCheckedNormalBrushKey;
 			}
 		}
 		
@@ -273,10 +255,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletSquareGlyphBackgroundCheckedDisabledBrushKey {
 			get {
-				int b = 4;
-				if (ᝬ == null)
-					ᝬ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ᝬ;
+				if (bulletSquareGlyphBackgroundCheckedDisabledBrushKey == null)
+					bulletSquareGlyphBackgroundCheckedDisabledBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 4));
+				return bulletSquareGlyphBackgroundCheckedDisabledBrushKey;
 			}
 		}
 		
@@ -285,10 +266,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletSquareGlyphBackgroundCheckedHoverBrushKey {
 			get {
-				int b = 8;
-				if (ko == null)
-					ko = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ko;
+				if (bulletSquareGlyphBackgroundCheckedHoverBrushKey == null)
+					bulletSquareGlyphBackgroundCheckedHoverBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 8));
+				return bulletSquareGlyphBackgroundCheckedHoverBrushKey;
 			}
 		}
 		
@@ -297,10 +277,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletSquareGlyphBackgroundCheckedNormalBrushKey {
 			get {
-				int b = 17;
-				if (ᝮ == null)
-					ᝮ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ᝮ;
+				if (bulletSquareGlyphBackgroundCheckedNormalBrushKey == null)
+					bulletSquareGlyphBackgroundCheckedNormalBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 17));
+				return bulletSquareGlyphBackgroundCheckedNormalBrushKey;
 			}
 		}
 		
@@ -309,10 +288,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletSquareGlyphBackgroundCheckedPressedBrushKey {
 			get {
-				int b = 2;
-				if (ᝯ == null)
-					ᝯ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ᝯ;
+				if (bulletSquareGlyphBackgroundCheckedPressedBrushKey == null)
+					bulletSquareGlyphBackgroundCheckedPressedBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 2));
+				return bulletSquareGlyphBackgroundCheckedPressedBrushKey;
 			}
 		}
 		
@@ -321,10 +299,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletSquareGlyphBorderCheckedDisabledBrushKey {
 			get {
-				int b = 5;
-				if (ᝰ == null)
-					ᝰ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ᝰ;
+				if (bulletSquareGlyphBorderCheckedDisabledBrushKey == null)
+					bulletSquareGlyphBorderCheckedDisabledBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 5));
+				return bulletSquareGlyphBorderCheckedDisabledBrushKey;
 			}
 		}
 		
@@ -333,10 +310,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey BulletSquareGlyphBorderCheckedNormalBrushKey {
 			get {
-				int b = 9;
-				if (kp == null)
-					kp = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return kp;
+				if (bulletSquareGlyphBorderCheckedNormalBrushKey == null)
+					bulletSquareGlyphBorderCheckedNormalBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 9));
+				return bulletSquareGlyphBorderCheckedNormalBrushKey;
 			}
 		}
 		
@@ -345,10 +321,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonBackgroundDefaultedBrushKey {
 			get {
-				int b = 11;
-				if (kq == null)
-					kq = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return kq;
+				if (buttonBackgroundDefaultedBrushKey == null)
+					buttonBackgroundDefaultedBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 11));
+				return buttonBackgroundDefaultedBrushKey;
 			}
 		}
 		
@@ -357,10 +332,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonBackgroundDisabledBrushKey {
 			get {
-				int b = 0;
-				if (kr == null)
-					kr = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return kr;
+				if (buttonBackgroundDisabledBrushKey == null)
+					buttonBackgroundDisabledBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 0));
+				return buttonBackgroundDisabledBrushKey;
 			}
 		}
 		
@@ -369,10 +343,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonBackgroundHoverBrushKey {
 			get {
-				int b = 8;
-				if (ks == null)
-					ks = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ks;
+				if (buttonBackgroundHoverBrushKey == null)
+					buttonBackgroundHoverBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 8));
+				return buttonBackgroundHoverBrushKey;
 			}
 		}
 		
@@ -381,10 +354,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonBackgroundNormalBrushKey {
 			get {
-				int b = 6;
-				if (kt == null)
-					kt = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return kt;
+				if (buttonBackgroundNormalBrushKey == null)
+					buttonBackgroundNormalBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 6));
+				return buttonBackgroundNormalBrushKey;
 			}
 		}
 		
@@ -393,10 +365,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonBackgroundPressedBrushKey {
 			get {
-				int b = 0;
-				if (ku == null)
-					ku = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ku;
+				if (buttonBackgroundPressedBrushKey == null)
+					buttonBackgroundPressedBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 0));
+				return buttonBackgroundPressedBrushKey;
 			}
 		}
 		
@@ -405,10 +376,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonBorderDefaultedBrushKey {
 			get {
-				int b = 10;
-				if (kv == null)
-					kv = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return kv;
+				if (buttonBorderDefaultedBrushKey == null)
+					buttonBorderDefaultedBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 10));
+				return buttonBorderDefaultedBrushKey;
 			}
 		}
 		
@@ -417,10 +387,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonBorderDisabledBrushKey {
 			get {
-				int b = 18;
-				if (kw == null)
-					kw = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return kw;
+				if (buttonBorderDisabledBrushKey == null)
+					buttonBorderDisabledBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 18));
+				return buttonBorderDisabledBrushKey;
 			}
 		}
 		
@@ -429,10 +398,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonBorderHoverBrushKey {
 			get {
-				int b = 7;
-				if (kx == null)
-					kx = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return kx;
+				if (buttonBorderHoverBrushKey == null)
+					buttonBorderHoverBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 7));
+				return buttonBorderHoverBrushKey;
 			}
 		}
 		
@@ -441,10 +409,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonBorderNormalBrushKey {
 			get {
-				int b = 3;
-				if (ky == null)
-					ky = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ky;
+				if (buttonBorderNormalBrushKey == null)
+					buttonBorderNormalBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 3));
+				return buttonBorderNormalBrushKey;
 			}
 		}
 		
@@ -453,10 +420,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonBorderNormalCornerRadiusKey {
 			get {
-				int b = 5;
-				if (kz == null)
-					kz = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return kz;
+				if (buttonBorderNormalCornerRadiusKey == null)
+					buttonBorderNormalCornerRadiusKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 5));
+				return buttonBorderNormalCornerRadiusKey;
 			}
 		}
 		
@@ -465,10 +431,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonBorderNormalThicknessKey {
 			get {
-				int b = 3;
-				if (la == null)
-					la = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return la;
+				if (buttonBorderNormalThicknessKey == null)
+					buttonBorderNormalThicknessKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 3));
+				return buttonBorderNormalThicknessKey;
 			}
 		}
 		
@@ -477,10 +442,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonBorderPressedBrushKey {
 			get {
-				int b = 17;
-				if (lb == null)
-					lb = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return lb;
+				if (buttonBorderPressedBrushKey == null)
+					buttonBorderPressedBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 17));
+				return buttonBorderPressedBrushKey;
 			}
 		}
 		
@@ -489,10 +453,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonDarkBackgroundNormalBrushKey {
 			get {
-				int b = 9;
-				if (lc == null)
-					lc = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return lc;
+				if (buttonDarkBackgroundNormalBrushKey == null)
+					buttonDarkBackgroundNormalBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 9));
+				return buttonDarkBackgroundNormalBrushKey;
 			}
 		}
 		
@@ -501,10 +464,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonElementChromeBorderStyleKey {
 			get {
-				int b = 13;
-				if (ld == null)
-					ld = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ld;
+				if (buttonElementChromeBorderStyleKey == null)
+					buttonElementChromeBorderStyleKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 13));
+				return buttonElementChromeBorderStyleKey;
 			}
 		}
 		
@@ -513,10 +475,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonForegroundDefaultedBrushKey {
 			get {
-				int b = 7;
-				if (ក == null)
-					ក = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ក;
+				if (buttonForegroundDefaultedBrushKey == null)
+					buttonForegroundDefaultedBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 7));
+				return buttonForegroundDefaultedBrushKey;
 			}
 		}
 		
@@ -525,10 +486,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonForegroundHoverBrushKey {
 			get {
-				int b = 7;
-				if (ខ == null)
-					ខ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ខ;
+				if (buttonForegroundHoverBrushKey == null)
+					buttonForegroundHoverBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 7));
+				return buttonForegroundHoverBrushKey;
 			}
 		}
 		
@@ -537,10 +497,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonForegroundPressedBrushKey {
 			get {
-				int b = 2;
-				if (គ == null)
-					គ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return គ;
+				if (buttonForegroundPressedBrushKey == null)
+					buttonForegroundPressedBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 2));
+				return buttonForegroundPressedBrushKey;
 			}
 		}
 		
@@ -549,10 +508,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonHighlightDefaultedBrushKey {
 			get {
-				int b = 13;
-				if (ឃ == null)
-					ឃ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ឃ;
+				if (buttonHighlightDefaultedBrushKey == null)
+					buttonHighlightDefaultedBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 13));
+				return buttonHighlightDefaultedBrushKey;
 			}
 		}
 		
@@ -561,10 +519,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonHighlightDisabledBrushKey {
 			get {
-				int b = 14;
-				if (ង == null)
-					ង = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ង;
+				if (buttonHighlightDisabledBrushKey == null)
+					buttonHighlightDisabledBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 14));
+				return buttonHighlightDisabledBrushKey;
 			}
 		}
 		
@@ -573,10 +530,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonHighlightHoverBrushKey {
 			get {
-				int b = 15;
-				if (ច == null)
-					ច = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ច;
+				if (buttonHighlightHoverBrushKey == null)
+					buttonHighlightHoverBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 15));
+				return buttonHighlightHoverBrushKey;
 			}
 		}
 		
@@ -585,10 +541,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonHighlightNormalBrushKey {
 			get {
-				int b = 16;
-				if (ឆ == null)
-					ឆ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ឆ;
+				if (buttonHighlightNormalBrushKey == null)
+					buttonHighlightNormalBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 16));
+				return buttonHighlightNormalBrushKey;
 			}
 		}
 		
@@ -597,10 +552,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonHighlightPressedBrushKey {
 			get {
-				int b = 14;
-				if (ជ == null)
-					ជ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ជ;
+				if (buttonHighlightPressedBrushKey == null)
+					buttonHighlightPressedBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 14));
+				return buttonHighlightPressedBrushKey;
 			}
 		}
 		
@@ -609,10 +563,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonInnerBorderDefaultedBrushKey {
 			get {
-				int b = 11;
-				if (ឈ == null)
-					ឈ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ឈ;
+				if (buttonInnerBorderDefaultedBrushKey == null)
+					buttonInnerBorderDefaultedBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 11));
+				return buttonInnerBorderDefaultedBrushKey;
 			}
 		}
 		
@@ -621,10 +574,9 @@ namespace QuaneniaSoftware.Windows.Themes {
 		/// </summary>
 		public static global::System.Windows.ResourceKey ButtonInnerBorderDisabledBrushKey {
 			get {
-				int b = 15;
-				if (ញ == null)
-					ញ = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", b));
-				return ញ;
+				if (buttonInnerBorderDisabledBrushKey == null)
+					buttonInnerBorderDisabledBrushKey = new global::System.Windows.ComponentResourceKey(typeof(AssetResourceKeys), QuaneniaSoftware.Compatibility.DrawingContextWrapper.b("", 15));
+				return buttonInnerBorderDisabledBrushKey;
 			}
 		}
 	}

@@ -5,495 +5,495 @@ namespace QuaneniaSoftware.Windows.Themes {
 	/// Provides the resource keys for resources contained in theme-specific assets.
 	/// </summary>
 	public static partial class AssetResourceKeys {
-		private static ResourceKey ButtonInnerBorderHoverBrush;
-		private static ResourceKey ButtonInnerBorderNormalBrush;
-		private static ResourceKey ButtonInnerBorderNormalThickness;
-		private static ResourceKey ButtonInnerBorderPressedBrush;
-		private static ResourceKey ButtonIsAnimationEnabledBoolean;
-		private static ResourceKey ButtonLightBackgroundNormalBrush;
-		private static ResourceKey ButtonPaddingNormalThickness;
-		private static ResourceKey ChartAxisBaselineForegroundNormalBrush;
-		private static ResourceKey ChartAxisTickMajorForegroundNormalBrush;
-		private static ResourceKey ChartAxisTickMinorForegroundNormalBrush;
-		private static ResourceKey ChartBackgroundNormalBrush;
-		private static ResourceKey ChartBorderNormalBrush;
-		private static ResourceKey ChartBoxPlotBackgroundNormalBrush;
-		private static ResourceKey ChartBoxPlotBorderNormalBrush;
-		private static ResourceKey ChartDataPointLabelBorderNormalBrush;
-		private static ResourceKey ChartDataPointLabelForegroundNormalBrush;
-		private static ResourceKey ChartGridLineMajorForegroundNormalBrush;
-		private static ResourceKey ChartGridLineMinorForegroundNormalBrush;
-		private static ResourceKey ChartGridStripeAlternateBackgroundNormalBrush;
-		private static ResourceKey ChartGridStripeBackgroundNormalBrush;
-		private static ResourceKey ChartLegendBackgroundNormalBrush;
-		private static ResourceKey ChartLegendBorderNormalBrush;
-		private static ResourceKey ChartMarkerBorderNormalBrush;
-		private static ResourceKey ChartPieBorderNormalBrush;
-		private static ResourceKey ChartRangeBackgroundNormalBrush;
-		private static ResourceKey ComboBoxUseAlternateStyleBoolean;
-		private static ResourceKey ContainerBorderNormalBrush;
-		private static ResourceKey ContainerBorderNormalThickness;
-		private static ResourceKey ContainerDarkBackgroundNormalBrush;
-		private static ResourceKey ContainerDarkEndBackgroundNormalBrush;
-		private static ResourceKey ContainerDarkStartBackgroundNormalBrush;
-		private static ResourceKey ContainerLightBackgroundNormalBrush;
-		private static ResourceKey ContainerLightBorderNormalBrush;
-		private static ResourceKey ContainerLightEndBackgroundNormalBrush;
-		private static ResourceKey ContainerLightStartBackgroundNormalBrush;
-		private static ResourceKey ContainerMediumBackgroundNormalBrush;
-		private static ResourceKey ContainerMediumEndBackgroundNormalBrush;
-		private static ResourceKey ContainerMediumStartBackgroundNormalBrush;
-		private static ResourceKey ContextualTabGroupAreEffectsEnabledBoolean;
-		private static ResourceKey ContextualTabGroupUseColorsBoolean;
-		private static ResourceKey ControlBackgroundNormalBrush;
-		private static ResourceKey ControlForegroundDisabledBrush;
-		private static ResourceKey ControlForegroundNormalBrush;
-		private static ResourceKey DockGuideArrowBackgroundBrush;
-		private static ResourceKey DockGuideBackgroundBrush;
-		private static ResourceKey DockGuideBorderBrush;
-		private static ResourceKey DockGuideGlyphBackgroundBrush;
-		private static ResourceKey DockGuideGlyphBorderBrush;
-		private static ResourceKey DockGuideGlyphForegroundBrush;
+		private static ResourceKey buttonInnerBorderHoverBrushKey;
+		private static ResourceKey buttonInnerBorderNormalBrushKey;
+		private static ResourceKey buttonInnerBorderNormalThicknessKey;
+		private static ResourceKey buttonInnerBorderPressedBrushKey;
+		private static ResourceKey buttonIsAnimationEnabledBooleanKey;
+		private static ResourceKey buttonLightBackgroundNormalBrushKey;
+		private static ResourceKey buttonPaddingNormalThicknessKey;
+		private static ResourceKey chartAxisBaselineForegroundNormalBrushKey;
+		private static ResourceKey chartAxisTickMajorForegroundNormalBrushKey;
+		private static ResourceKey chartAxisTickMinorForegroundNormalBrushKey;
+		private static ResourceKey chartBackgroundNormalBrushKey;
+		private static ResourceKey chartBorderNormalBrushKey;
+		private static ResourceKey chartBoxPlotBackgroundNormalBrushKey;
+		private static ResourceKey chartBoxPlotBorderNormalBrushKey;
+		private static ResourceKey chartDataPointLabelBorderNormalBrushKey;
+		private static ResourceKey chartDataPointLabelForegroundNormalBrushKey;
+		private static ResourceKey chartGridLineMajorForegroundNormalBrushKey;
+		private static ResourceKey chartGridLineMinorForegroundNormalBrushKey;
+		private static ResourceKey chartGridStripeAlternateBackgroundNormalBrushKey;
+		private static ResourceKey chartGridStripeBackgroundNormalBrushKey;
+		private static ResourceKey chartLegendBackgroundNormalBrushKey;
+		private static ResourceKey chartLegendBorderNormalBrushKey;
+		private static ResourceKey chartMarkerBorderNormalBrushKey;
+		private static ResourceKey chartPieBorderNormalBrushKey;
+		private static ResourceKey chartRangeBackgroundNormalBrushKey;
+		private static ResourceKey comboBoxUseAlternateStyleBooleanKey;
+		private static ResourceKey containerBorderNormalBrushKey;
+		private static ResourceKey containerBorderNormalThicknessKey;
+		private static ResourceKey containerDarkBackgroundNormalBrushKey;
+		private static ResourceKey containerDarkEndBackgroundNormalBrushKey;
+		private static ResourceKey containerDarkStartBackgroundNormalBrushKey;
+		private static ResourceKey containerLightBackgroundNormalBrushKey;
+		private static ResourceKey containerLightBorderNormalBrushKey;
+		private static ResourceKey containerLightEndBackgroundNormalBrushKey;
+		private static ResourceKey containerLightStartBackgroundNormalBrushKey;
+		private static ResourceKey containerMediumBackgroundNormalBrushKey;
+		private static ResourceKey containerMediumEndBackgroundNormalBrushKey;
+		private static ResourceKey containerMediumStartBackgroundNormalBrushKey;
+		private static ResourceKey contextualTabGroupAreEffectsEnabledBooleanKey;
+		private static ResourceKey contextualTabGroupUseColorsBooleanKey;
+		private static ResourceKey controlBackgroundNormalBrushKey;
+		private static ResourceKey controlForegroundDisabledBrushKey;
+		private static ResourceKey controlForegroundNormalBrushKey;
+		private static ResourceKey dockGuideArrowBackgroundBrushKey;
+		private static ResourceKey dockGuideBackgroundBrushKey;
+		private static ResourceKey dockGuideBorderBrushKey;
+		private static ResourceKey dockGuideGlyphBackgroundBrushKey;
+		private static ResourceKey dockGuideGlyphBorderBrushKey;
+		private static ResourceKey dockGuideGlyphForegroundBrushKey;
 
 	
-		/// <summary>Provides the ResourceKey for the static resource called 'ButtonInnerBorderHoverBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'buttonInnerBorderHoverBrushKey'.</summary>
 		public static ResourceKey ButtonInnerBorderHoverBrushKey {
 			get {
-				if (ButtonInnerBorderHoverBrush == null)
-					ButtonInnerBorderHoverBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ButtonInnerBorderHoverBrush");
-				return ButtonInnerBorderHoverBrush;
+				if (buttonInnerBorderHoverBrushKey == null)
+					buttonInnerBorderHoverBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ButtonInnerBorderHoverBrush");
+				return buttonInnerBorderHoverBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ButtonInnerBorderNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'buttonInnerBorderNormalBrushKey'.</summary>
 		public static ResourceKey ButtonInnerBorderNormalBrushKey {
 			get {
-				if (ButtonInnerBorderNormalBrush == null)
-					ButtonInnerBorderNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ButtonInnerBorderNormalBrush");
-				return ButtonInnerBorderNormalBrush;
+				if (buttonInnerBorderNormalBrushKey == null)
+					buttonInnerBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ButtonInnerBorderNormalBrush");
+				return buttonInnerBorderNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ButtonInnerBorderNormalThickness'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'buttonInnerBorderNormalThicknessKey'.</summary>
 		public static ResourceKey ButtonInnerBorderNormalThicknessKey {
 			get {
-				if (ButtonInnerBorderNormalThickness == null)
-					ButtonInnerBorderNormalThickness = new ComponentResourceKey(typeof(AssetResourceKeys), "ButtonInnerBorderNormalThickness");
-				return ButtonInnerBorderNormalThickness;
+				if (buttonInnerBorderNormalThicknessKey == null)
+					buttonInnerBorderNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ButtonInnerBorderNormalThickness");
+				return buttonInnerBorderNormalThicknessKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ButtonInnerBorderPressedBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'buttonInnerBorderPressedBrushKey'.</summary>
 		public static ResourceKey ButtonInnerBorderPressedBrushKey {
 			get {
-				if (ButtonInnerBorderPressedBrush == null)
-					ButtonInnerBorderPressedBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ButtonInnerBorderPressedBrush");
-				return ButtonInnerBorderPressedBrush;
+				if (buttonInnerBorderPressedBrushKey == null)
+					buttonInnerBorderPressedBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ButtonInnerBorderPressedBrush");
+				return buttonInnerBorderPressedBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ButtonIsAnimationEnabledBoolean'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'buttonIsAnimationEnabledBooleanKey'.</summary>
 		public static ResourceKey ButtonIsAnimationEnabledBooleanKey {
 			get {
-				if (ButtonIsAnimationEnabledBoolean == null)
-					ButtonIsAnimationEnabledBoolean = new ComponentResourceKey(typeof(AssetResourceKeys), "ButtonIsAnimationEnabledBoolean");
-				return ButtonIsAnimationEnabledBoolean;
+				if (buttonIsAnimationEnabledBooleanKey == null)
+					buttonIsAnimationEnabledBooleanKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ButtonIsAnimationEnabledBoolean");
+				return buttonIsAnimationEnabledBooleanKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ButtonLightBackgroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'buttonLightBackgroundNormalBrushKey'.</summary>
 		public static ResourceKey ButtonLightBackgroundNormalBrushKey {
 			get {
-				if (ButtonLightBackgroundNormalBrush == null)
-					ButtonLightBackgroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ButtonLightBackgroundNormalBrush");
-				return ButtonLightBackgroundNormalBrush;
+				if (buttonLightBackgroundNormalBrushKey == null)
+					buttonLightBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ButtonLightBackgroundNormalBrush");
+				return buttonLightBackgroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ButtonPaddingNormalThickness'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'buttonPaddingNormalThicknessKey'.</summary>
 		public static ResourceKey ButtonPaddingNormalThicknessKey {
 			get {
-				if (ButtonPaddingNormalThickness == null)
-					ButtonPaddingNormalThickness = new ComponentResourceKey(typeof(AssetResourceKeys), "ButtonPaddingNormalThickness");
-				return ButtonPaddingNormalThickness;
+				if (buttonPaddingNormalThicknessKey == null)
+					buttonPaddingNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ButtonPaddingNormalThickness");
+				return buttonPaddingNormalThicknessKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ChartAxisBaselineForegroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'chartAxisBaselineForegroundNormalBrushKey'.</summary>
 		public static ResourceKey ChartAxisBaselineForegroundNormalBrushKey {
 			get {
-				if (ChartAxisBaselineForegroundNormalBrush == null)
-					ChartAxisBaselineForegroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartAxisBaselineForegroundNormalBrush");
-				return ChartAxisBaselineForegroundNormalBrush;
+				if (chartAxisBaselineForegroundNormalBrushKey == null)
+					chartAxisBaselineForegroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartAxisBaselineForegroundNormalBrush");
+				return chartAxisBaselineForegroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ChartAxisTickMajorForegroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'chartAxisTickMajorForegroundNormalBrushKey'.</summary>
 		public static ResourceKey ChartAxisTickMajorForegroundNormalBrushKey {
 			get {
-				if (ChartAxisTickMajorForegroundNormalBrush == null)
-					ChartAxisTickMajorForegroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartAxisTickMajorForegroundNormalBrush");
-				return ChartAxisTickMajorForegroundNormalBrush;
+				if (chartAxisTickMajorForegroundNormalBrushKey == null)
+					chartAxisTickMajorForegroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartAxisTickMajorForegroundNormalBrush");
+				return chartAxisTickMajorForegroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ChartAxisTickMinorForegroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'chartAxisTickMinorForegroundNormalBrushKey'.</summary>
 		public static ResourceKey ChartAxisTickMinorForegroundNormalBrushKey {
 			get {
-				if (ChartAxisTickMinorForegroundNormalBrush == null)
-					ChartAxisTickMinorForegroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartAxisTickMinorForegroundNormalBrush");
-				return ChartAxisTickMinorForegroundNormalBrush;
+				if (chartAxisTickMinorForegroundNormalBrushKey == null)
+					chartAxisTickMinorForegroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartAxisTickMinorForegroundNormalBrush");
+				return chartAxisTickMinorForegroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ChartBackgroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'chartBackgroundNormalBrushKey'.</summary>
 		public static ResourceKey ChartBackgroundNormalBrushKey {
 			get {
-				if (ChartBackgroundNormalBrush == null)
-					ChartBackgroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartBackgroundNormalBrush");
-				return ChartBackgroundNormalBrush;
+				if (chartBackgroundNormalBrushKey == null)
+					chartBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartBackgroundNormalBrush");
+				return chartBackgroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ChartBorderNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'chartBorderNormalBrushKey'.</summary>
 		public static ResourceKey ChartBorderNormalBrushKey {
 			get {
-				if (ChartBorderNormalBrush == null)
-					ChartBorderNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartBorderNormalBrush");
-				return ChartBorderNormalBrush;
+				if (chartBorderNormalBrushKey == null)
+					chartBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartBorderNormalBrush");
+				return chartBorderNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ChartBoxPlotBackgroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'chartBoxPlotBackgroundNormalBrushKey'.</summary>
 		public static ResourceKey ChartBoxPlotBackgroundNormalBrushKey {
 			get {
-				if (ChartBoxPlotBackgroundNormalBrush == null)
-					ChartBoxPlotBackgroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartBoxPlotBackgroundNormalBrush");
-				return ChartBoxPlotBackgroundNormalBrush;
+				if (chartBoxPlotBackgroundNormalBrushKey == null)
+					chartBoxPlotBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartBoxPlotBackgroundNormalBrush");
+				return chartBoxPlotBackgroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ChartBoxPlotBorderNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'chartBoxPlotBorderNormalBrushKey'.</summary>
 		public static ResourceKey ChartBoxPlotBorderNormalBrushKey {
 			get {
-				if (ChartBoxPlotBorderNormalBrush == null)
-					ChartBoxPlotBorderNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartBoxPlotBorderNormalBrush");
-				return ChartBoxPlotBorderNormalBrush;
+				if (chartBoxPlotBorderNormalBrushKey == null)
+					chartBoxPlotBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartBoxPlotBorderNormalBrush");
+				return chartBoxPlotBorderNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ChartDataPointLabelBorderNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'chartDataPointLabelBorderNormalBrushKey'.</summary>
 		public static ResourceKey ChartDataPointLabelBorderNormalBrushKey {
 			get {
-				if (ChartDataPointLabelBorderNormalBrush == null)
-					ChartDataPointLabelBorderNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartDataPointLabelBorderNormalBrush");
-				return ChartDataPointLabelBorderNormalBrush;
+				if (chartDataPointLabelBorderNormalBrushKey == null)
+					chartDataPointLabelBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartDataPointLabelBorderNormalBrush");
+				return chartDataPointLabelBorderNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ChartDataPointLabelForegroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'chartDataPointLabelForegroundNormalBrushKey'.</summary>
 		public static ResourceKey ChartDataPointLabelForegroundNormalBrushKey {
 			get {
-				if (ChartDataPointLabelForegroundNormalBrush == null)
-					ChartDataPointLabelForegroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartDataPointLabelForegroundNormalBrush");
-				return ChartDataPointLabelForegroundNormalBrush;
+				if (chartDataPointLabelForegroundNormalBrushKey == null)
+					chartDataPointLabelForegroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartDataPointLabelForegroundNormalBrush");
+				return chartDataPointLabelForegroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ChartGridLineMajorForegroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'chartGridLineMajorForegroundNormalBrushKey'.</summary>
 		public static ResourceKey ChartGridLineMajorForegroundNormalBrushKey {
 			get {
-				if (ChartGridLineMajorForegroundNormalBrush == null)
-					ChartGridLineMajorForegroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartGridLineMajorForegroundNormalBrush");
-				return ChartGridLineMajorForegroundNormalBrush;
+				if (chartGridLineMajorForegroundNormalBrushKey == null)
+					chartGridLineMajorForegroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartGridLineMajorForegroundNormalBrush");
+				return chartGridLineMajorForegroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ChartGridLineMinorForegroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'chartGridLineMinorForegroundNormalBrushKey'.</summary>
 		public static ResourceKey ChartGridLineMinorForegroundNormalBrushKey {
 			get {
-				if (ChartGridLineMinorForegroundNormalBrush == null)
-					ChartGridLineMinorForegroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartGridLineMinorForegroundNormalBrush");
-				return ChartGridLineMinorForegroundNormalBrush;
+				if (chartGridLineMinorForegroundNormalBrushKey == null)
+					chartGridLineMinorForegroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartGridLineMinorForegroundNormalBrush");
+				return chartGridLineMinorForegroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ChartGridStripeAlternateBackgroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'chartGridStripeAlternateBackgroundNormalBrushKey'.</summary>
 		public static ResourceKey ChartGridStripeAlternateBackgroundNormalBrushKey {
 			get {
-				if (ChartGridStripeAlternateBackgroundNormalBrush == null)
-					ChartGridStripeAlternateBackgroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartGridStripeAlternateBackgroundNormalBrush");
-				return ChartGridStripeAlternateBackgroundNormalBrush;
+				if (chartGridStripeAlternateBackgroundNormalBrushKey == null)
+					chartGridStripeAlternateBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartGridStripeAlternateBackgroundNormalBrush");
+				return chartGridStripeAlternateBackgroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ChartGridStripeBackgroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'chartGridStripeBackgroundNormalBrushKey'.</summary>
 		public static ResourceKey ChartGridStripeBackgroundNormalBrushKey {
 			get {
-				if (ChartGridStripeBackgroundNormalBrush == null)
-					ChartGridStripeBackgroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartGridStripeBackgroundNormalBrush");
-				return ChartGridStripeBackgroundNormalBrush;
+				if (chartGridStripeBackgroundNormalBrushKey == null)
+					chartGridStripeBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartGridStripeBackgroundNormalBrush");
+				return chartGridStripeBackgroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ChartLegendBackgroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'chartLegendBackgroundNormalBrushKey'.</summary>
 		public static ResourceKey ChartLegendBackgroundNormalBrushKey {
 			get {
-				if (ChartLegendBackgroundNormalBrush == null)
-					ChartLegendBackgroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartLegendBackgroundNormalBrush");
-				return ChartLegendBackgroundNormalBrush;
+				if (chartLegendBackgroundNormalBrushKey == null)
+					chartLegendBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartLegendBackgroundNormalBrush");
+				return chartLegendBackgroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ChartLegendBorderNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'chartLegendBorderNormalBrushKey'.</summary>
 		public static ResourceKey ChartLegendBorderNormalBrushKey {
 			get {
-				if (ChartLegendBorderNormalBrush == null)
-					ChartLegendBorderNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartLegendBorderNormalBrush");
-				return ChartLegendBorderNormalBrush;
+				if (chartLegendBorderNormalBrushKey == null)
+					chartLegendBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartLegendBorderNormalBrush");
+				return chartLegendBorderNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ChartMarkerBorderNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'chartMarkerBorderNormalBrushKey'.</summary>
 		public static ResourceKey ChartMarkerBorderNormalBrushKey {
 			get {
-				if (ChartMarkerBorderNormalBrush == null)
-					ChartMarkerBorderNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartMarkerBorderNormalBrush");
-				return ChartMarkerBorderNormalBrush;
+				if (chartMarkerBorderNormalBrushKey == null)
+					chartMarkerBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartMarkerBorderNormalBrush");
+				return chartMarkerBorderNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ChartPieBorderNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'chartPieBorderNormalBrushKey'.</summary>
 		public static ResourceKey ChartPieBorderNormalBrushKey {
 			get {
-				if (ChartPieBorderNormalBrush == null)
-					ChartPieBorderNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartPieBorderNormalBrush");
-				return ChartPieBorderNormalBrush;
+				if (chartPieBorderNormalBrushKey == null)
+					chartPieBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartPieBorderNormalBrush");
+				return chartPieBorderNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ChartRangeBackgroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'chartRangeBackgroundNormalBrushKey'.</summary>
 		public static ResourceKey ChartRangeBackgroundNormalBrushKey {
 			get {
-				if (ChartRangeBackgroundNormalBrush == null)
-					ChartRangeBackgroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartRangeBackgroundNormalBrush");
-				return ChartRangeBackgroundNormalBrush;
+				if (chartRangeBackgroundNormalBrushKey == null)
+					chartRangeBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ChartRangeBackgroundNormalBrush");
+				return chartRangeBackgroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ComboBoxUseAlternateStyleBoolean'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'comboBoxUseAlternateStyleBooleanKey'.</summary>
 		public static ResourceKey ComboBoxUseAlternateStyleBooleanKey {
 			get {
-				if (ComboBoxUseAlternateStyleBoolean == null)
-					ComboBoxUseAlternateStyleBoolean = new ComponentResourceKey(typeof(AssetResourceKeys), "ComboBoxUseAlternateStyleBoolean");
-				return ComboBoxUseAlternateStyleBoolean;
+				if (comboBoxUseAlternateStyleBooleanKey == null)
+					comboBoxUseAlternateStyleBooleanKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ComboBoxUseAlternateStyleBoolean");
+				return comboBoxUseAlternateStyleBooleanKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ContainerBorderNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'containerBorderNormalBrushKey'.</summary>
 		public static ResourceKey ContainerBorderNormalBrushKey {
 			get {
-				if (ContainerBorderNormalBrush == null)
-					ContainerBorderNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerBorderNormalBrush");
-				return ContainerBorderNormalBrush;
+				if (containerBorderNormalBrushKey == null)
+					containerBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerBorderNormalBrush");
+				return containerBorderNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ContainerBorderNormalThickness'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'containerBorderNormalThicknessKey'.</summary>
 		public static ResourceKey ContainerBorderNormalThicknessKey {
 			get {
-				if (ContainerBorderNormalThickness == null)
-					ContainerBorderNormalThickness = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerBorderNormalThickness");
-				return ContainerBorderNormalThickness;
+				if (containerBorderNormalThicknessKey == null)
+					containerBorderNormalThicknessKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerBorderNormalThickness");
+				return containerBorderNormalThicknessKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ContainerDarkBackgroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'containerDarkBackgroundNormalBrushKey'.</summary>
 		public static ResourceKey ContainerDarkBackgroundNormalBrushKey {
 			get {
-				if (ContainerDarkBackgroundNormalBrush == null)
-					ContainerDarkBackgroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerDarkBackgroundNormalBrush");
-				return ContainerDarkBackgroundNormalBrush;
+				if (containerDarkBackgroundNormalBrushKey == null)
+					containerDarkBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerDarkBackgroundNormalBrush");
+				return containerDarkBackgroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ContainerDarkEndBackgroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'containerDarkEndBackgroundNormalBrushKey'.</summary>
 		public static ResourceKey ContainerDarkEndBackgroundNormalBrushKey {
 			get {
-				if (ContainerDarkEndBackgroundNormalBrush == null)
-					ContainerDarkEndBackgroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerDarkEndBackgroundNormalBrush");
-				return ContainerDarkEndBackgroundNormalBrush;
+				if (containerDarkEndBackgroundNormalBrushKey == null)
+					containerDarkEndBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerDarkEndBackgroundNormalBrush");
+				return containerDarkEndBackgroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ContainerDarkStartBackgroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'containerDarkStartBackgroundNormalBrushKey'.</summary>
 		public static ResourceKey ContainerDarkStartBackgroundNormalBrushKey {
 			get {
-				if (ContainerDarkStartBackgroundNormalBrush == null)
-					ContainerDarkStartBackgroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerDarkStartBackgroundNormalBrush");
-				return ContainerDarkStartBackgroundNormalBrush;
+				if (containerDarkStartBackgroundNormalBrushKey == null)
+					containerDarkStartBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerDarkStartBackgroundNormalBrush");
+				return containerDarkStartBackgroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ContainerLightBackgroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'containerLightBackgroundNormalBrushKey'.</summary>
 		public static ResourceKey ContainerLightBackgroundNormalBrushKey {
 			get {
-				if (ContainerLightBackgroundNormalBrush == null)
-					ContainerLightBackgroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerLightBackgroundNormalBrush");
-				return ContainerLightBackgroundNormalBrush;
+				if (containerLightBackgroundNormalBrushKey == null)
+					containerLightBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerLightBackgroundNormalBrush");
+				return containerLightBackgroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ContainerLightBorderNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'containerLightBorderNormalBrushKey'.</summary>
 		public static ResourceKey ContainerLightBorderNormalBrushKey {
 			get {
-				if (ContainerLightBorderNormalBrush == null)
-					ContainerLightBorderNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerLightBorderNormalBrush");
-				return ContainerLightBorderNormalBrush;
+				if (containerLightBorderNormalBrushKey == null)
+					containerLightBorderNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerLightBorderNormalBrush");
+				return containerLightBorderNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ContainerLightEndBackgroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'containerLightEndBackgroundNormalBrushKey'.</summary>
 		public static ResourceKey ContainerLightEndBackgroundNormalBrushKey {
 			get {
-				if (ContainerLightEndBackgroundNormalBrush == null)
-					ContainerLightEndBackgroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerLightEndBackgroundNormalBrush");
-				return ContainerLightEndBackgroundNormalBrush;
+				if (containerLightEndBackgroundNormalBrushKey == null)
+					containerLightEndBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerLightEndBackgroundNormalBrush");
+				return containerLightEndBackgroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ContainerLightStartBackgroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'containerLightStartBackgroundNormalBrushKey'.</summary>
 		public static ResourceKey ContainerLightStartBackgroundNormalBrushKey {
 			get {
-				if (ContainerLightStartBackgroundNormalBrush == null)
-					ContainerLightStartBackgroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerLightStartBackgroundNormalBrush");
-				return ContainerLightStartBackgroundNormalBrush;
+				if (containerLightStartBackgroundNormalBrushKey == null)
+					containerLightStartBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerLightStartBackgroundNormalBrush");
+				return containerLightStartBackgroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ContainerMediumBackgroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'containerMediumBackgroundNormalBrushKey'.</summary>
 		public static ResourceKey ContainerMediumBackgroundNormalBrushKey {
 			get {
-				if (ContainerMediumBackgroundNormalBrush == null)
-					ContainerMediumBackgroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerMediumBackgroundNormalBrush");
-				return ContainerMediumBackgroundNormalBrush;
+				if (containerMediumBackgroundNormalBrushKey == null)
+					containerMediumBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerMediumBackgroundNormalBrush");
+				return containerMediumBackgroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ContainerMediumEndBackgroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'containerMediumEndBackgroundNormalBrushKey'.</summary>
 		public static ResourceKey ContainerMediumEndBackgroundNormalBrushKey {
 			get {
-				if (ContainerMediumEndBackgroundNormalBrush == null)
-					ContainerMediumEndBackgroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerMediumEndBackgroundNormalBrush");
-				return ContainerMediumEndBackgroundNormalBrush;
+				if (containerMediumEndBackgroundNormalBrushKey == null)
+					containerMediumEndBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerMediumEndBackgroundNormalBrush");
+				return containerMediumEndBackgroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ContainerMediumStartBackgroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'containerMediumStartBackgroundNormalBrushKey'.</summary>
 		public static ResourceKey ContainerMediumStartBackgroundNormalBrushKey {
 			get {
-				if (ContainerMediumStartBackgroundNormalBrush == null)
-					ContainerMediumStartBackgroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerMediumStartBackgroundNormalBrush");
-				return ContainerMediumStartBackgroundNormalBrush;
+				if (containerMediumStartBackgroundNormalBrushKey == null)
+					containerMediumStartBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ContainerMediumStartBackgroundNormalBrush");
+				return containerMediumStartBackgroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ContextualTabGroupAreEffectsEnabledBoolean'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'contextualTabGroupAreEffectsEnabledBooleanKey'.</summary>
 		public static ResourceKey ContextualTabGroupAreEffectsEnabledBooleanKey {
 			get {
-				if (ContextualTabGroupAreEffectsEnabledBoolean == null)
-					ContextualTabGroupAreEffectsEnabledBoolean = new ComponentResourceKey(typeof(AssetResourceKeys), "ContextualTabGroupAreEffectsEnabledBoolean");
-				return ContextualTabGroupAreEffectsEnabledBoolean;
+				if (contextualTabGroupAreEffectsEnabledBooleanKey == null)
+					contextualTabGroupAreEffectsEnabledBooleanKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ContextualTabGroupAreEffectsEnabledBoolean");
+				return contextualTabGroupAreEffectsEnabledBooleanKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ContextualTabGroupUseColorsBoolean'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'contextualTabGroupUseColorsBooleanKey'.</summary>
 		public static ResourceKey ContextualTabGroupUseColorsBooleanKey {
 			get {
-				if (ContextualTabGroupUseColorsBoolean == null)
-					ContextualTabGroupUseColorsBoolean = new ComponentResourceKey(typeof(AssetResourceKeys), "ContextualTabGroupUseColorsBoolean");
-				return ContextualTabGroupUseColorsBoolean;
+				if (contextualTabGroupUseColorsBooleanKey == null)
+					contextualTabGroupUseColorsBooleanKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ContextualTabGroupUseColorsBoolean");
+				return contextualTabGroupUseColorsBooleanKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ControlBackgroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'controlBackgroundNormalBrushKey'.</summary>
 		public static ResourceKey ControlBackgroundNormalBrushKey {
 			get {
-				if (ControlBackgroundNormalBrush == null)
-					ControlBackgroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ControlBackgroundNormalBrush");
-				return ControlBackgroundNormalBrush;
+				if (controlBackgroundNormalBrushKey == null)
+					controlBackgroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ControlBackgroundNormalBrush");
+				return controlBackgroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ControlForegroundDisabledBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'controlForegroundDisabledBrushKey'.</summary>
 		public static ResourceKey ControlForegroundDisabledBrushKey {
 			get {
-				if (ControlForegroundDisabledBrush == null)
-					ControlForegroundDisabledBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ControlForegroundDisabledBrush");
-				return ControlForegroundDisabledBrush;
+				if (controlForegroundDisabledBrushKey == null)
+					controlForegroundDisabledBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ControlForegroundDisabledBrush");
+				return controlForegroundDisabledBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'ControlForegroundNormalBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'controlForegroundNormalBrushKey'.</summary>
 		public static ResourceKey ControlForegroundNormalBrushKey {
 			get {
-				if (ControlForegroundNormalBrush == null)
-					ControlForegroundNormalBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "ControlForegroundNormalBrush");
-				return ControlForegroundNormalBrush;
+				if (controlForegroundNormalBrushKey == null)
+					controlForegroundNormalBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "ControlForegroundNormalBrush");
+				return controlForegroundNormalBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'DockGuideArrowBackgroundBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'dockGuideArrowBackgroundBrushKey'.</summary>
 		public static ResourceKey DockGuideArrowBackgroundBrushKey {
 			get {
-				if (DockGuideArrowBackgroundBrush == null)
-					DockGuideArrowBackgroundBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "DockGuideArrowBackgroundBrush");
-				return DockGuideArrowBackgroundBrush;
+				if (dockGuideArrowBackgroundBrushKey == null)
+					dockGuideArrowBackgroundBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "DockGuideArrowBackgroundBrush");
+				return dockGuideArrowBackgroundBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'DockGuideBackgroundBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'dockGuideBackgroundBrushKey'.</summary>
 		public static ResourceKey DockGuideBackgroundBrushKey {
 			get {
-				if (DockGuideBackgroundBrush == null)
-					DockGuideBackgroundBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "DockGuideBackgroundBrush");
-				return DockGuideBackgroundBrush;
+				if (dockGuideBackgroundBrushKey == null)
+					dockGuideBackgroundBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "DockGuideBackgroundBrush");
+				return dockGuideBackgroundBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'DockGuideBorderBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'dockGuideBorderBrushKey'.</summary>
 		public static ResourceKey DockGuideBorderBrushKey {
 			get {
-				if (DockGuideBorderBrush == null)
-					DockGuideBorderBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "DockGuideBorderBrush");
-				return DockGuideBorderBrush;
+				if (dockGuideBorderBrushKey == null)
+					dockGuideBorderBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "DockGuideBorderBrush");
+				return dockGuideBorderBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'DockGuideGlyphBackgroundBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'dockGuideGlyphBackgroundBrushKey'.</summary>
 		public static ResourceKey DockGuideGlyphBackgroundBrushKey {
 			get {
-				if (DockGuideGlyphBackgroundBrush == null)
-					DockGuideGlyphBackgroundBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "DockGuideGlyphBackgroundBrush");
-				return DockGuideGlyphBackgroundBrush;
+				if (dockGuideGlyphBackgroundBrushKey == null)
+					dockGuideGlyphBackgroundBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "DockGuideGlyphBackgroundBrush");
+				return dockGuideGlyphBackgroundBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'DockGuideGlyphBorderBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'dockGuideGlyphBorderBrushKey'.</summary>
 		public static ResourceKey DockGuideGlyphBorderBrushKey {
 			get {
-				if (DockGuideGlyphBorderBrush == null)
-					DockGuideGlyphBorderBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "DockGuideGlyphBorderBrush");
-				return DockGuideGlyphBorderBrush;
+				if (dockGuideGlyphBorderBrushKey == null)
+					dockGuideGlyphBorderBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "DockGuideGlyphBorderBrush");
+				return dockGuideGlyphBorderBrushKey;
 			}
 		}
 
-		/// <summary>Provides the ResourceKey for the static resource called 'DockGuideGlyphForegroundBrush'.</summary>
+		/// <summary>Provides the ResourceKey for the static resource called 'dockGuideGlyphForegroundBrushKey'.</summary>
 		public static ResourceKey DockGuideGlyphForegroundBrushKey {
 			get {
-				if (DockGuideGlyphForegroundBrush == null)
-					DockGuideGlyphForegroundBrush = new ComponentResourceKey(typeof(AssetResourceKeys), "DockGuideGlyphForegroundBrush");
-				return DockGuideGlyphForegroundBrush;
+				if (dockGuideGlyphForegroundBrushKey == null)
+					dockGuideGlyphForegroundBrushKey = new ComponentResourceKey(typeof(AssetResourceKeys), "DockGuideGlyphForegroundBrush");
+				return dockGuideGlyphForegroundBrushKey;
 			}
 		}
 	}
