@@ -26,24 +26,23 @@ public class BooleanOrConverter : IMultiValueConverter
 		{
 			throw new ArgumentException("");
 		}
-		bool flag = false;
-		object[] array = values;
-		foreach (object obj in array)
+		bool result = false;
+		foreach (object value in values)
 		{
-			if (obj == DependencyProperty.UnsetValue)
+			if (value == DependencyProperty.UnsetValue)
 			{
 				continue;
 			}
-			if (!(obj is bool))
+			if (!(value is bool))
 			{
 				throw new ArgumentException("");
 			}
-			if (!flag)
+			if (!result)
 			{
-				flag = (bool)obj;
+				result = (bool)value;
 			}
 		}
-		return flag;
+		return result;
 	}
 
 	/// <summary>

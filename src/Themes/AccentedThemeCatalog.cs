@@ -91,8 +91,8 @@ namespace QuaneniaSoftware.Windows.Themes
                 var tertiaryColor = colors.Item3; // Light (ex: A1D3D3 blue)
                 
                 var ColorRed = ColorFromHexWebColor("#fff70d3c");
-                var ColorGreen = ColorFromHexWebColor("#fff0fa00");
-                var accentColor4 = ColorFromHexWebColor("#ff244cc2");
+                var ColorYellow = ColorFromHexWebColor("#fff0fa00");
+                var ColorBlue = ColorFromHexWebColor("#ff244cc2");
                 var ColorDarkBlue = ColorFromHexWebColor("#ff142e78");
                 var ColorWhite = ColorFromHexWebColor("#ffffffff");
                 var backgroundColor = ColorFromHexWebColor("#ff191919");
@@ -179,13 +179,13 @@ namespace QuaneniaSoftware.Windows.Themes
                     AssetResourceKeys.WindowTitleBarButtonBorderActivePressedBrushKey,
                     AssetResourceKeys.WorkspaceScrollBarButtonGlyphBackgroundPressedBrushKey,
                 }));
-                accentDataList.Add(new AccentDataItem(ColorGreen, new[] {
+                accentDataList.Add(new AccentDataItem(ColorYellow, new[] {
                     AssetResourceKeys.ApplicationButtonBorderFocusedBrushKey,
                     AssetResourceKeys.RibbonTabItemBorderFocusedBrushKey,
                     AssetResourceKeys.RibbonTabItemBorderSelectedBrushKey,
                     AssetResourceKeys.StatusBarBackgroundNormalBrushKey, // Status bar top
                 }));
-                accentDataList.Add(new AccentDataItem(accentColor4, new[] { // Slider thumb, and track background
+                accentDataList.Add(new AccentDataItem(ColorBlue, new[] { // Slider thumb, and track background
                     AssetResourceKeys.StatusBarBorderNormalBrushKey, 
                     AssetResourceKeys.StatusBarGripperForegroundNormalBrushKey, // Status bar gripper
                     AssetResourceKeys.StatusBarSliderThumbHorizontalHighlightNormalBrushKey,

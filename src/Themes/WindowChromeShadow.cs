@@ -19,7 +19,7 @@ internal class WindowChromeShadow : Window
 
 	private DropShadowChrome shadowChrome;
 
-	private IntPtr ownerHandle;
+	private IntPtr handle;
 
 	private Window primaryWindow;
 
@@ -37,24 +37,22 @@ internal class WindowChromeShadow : Window
 		{
 			throw new ArgumentNullException(DrawingContextWrapper.b("\ue8f1\uf3a9\ufa64\u8e19\uf391\ufa04\u8e29\uf3b9\ufa7f\u8e04\uf3bc\ufa3b\u8e14\uf3b9\ufa64\u8e0f\uf3bd\ufa37\u8e1d\uf3af\ufa7a\u8e18\uf38c", 10));
 		}
-		object obj = primaryWindow.TryFindResource(AssetResourceKeys.WindowResizeBorderNormalThicknessKey);
-		int num = 1;
-		if (obj is Thickness)
+		object resource = primaryWindow.TryFindResource(AssetResourceKeys.WindowResizeBorderNormalThicknessKey);
+		int windowResizeBorderThickness = 1;
+		if (resource is Thickness thickness)
 		{
-			Thickness thickness = (Thickness)obj;
-			num = Math.Max(1, Math.Min(8, (int)thickness.Left));
+			windowResizeBorderThickness = Math.Max(1, Math.Min(8, (int)thickness.Left));
 		}
-		obj = primaryWindow.TryFindResource(AssetResourceKeys.WindowBorderOuterGlowNormalThicknessKey);
-		if (obj is Thickness)
+		resource = primaryWindow.TryFindResource(AssetResourceKeys.WindowBorderOuterGlowNormalThicknessKey);
+		if (resource is Thickness outerGlowThickness)
 		{
-			Thickness thickness = (Thickness)obj;
-			shadowSize = Math.Max(0, Math.Min(16, (int)thickness.Left));
+			shadowSize = Math.Max(0, Math.Min(16, (int)outerGlowThickness.Left));
 		}
 		else
 		{
 			shadowSize = 13;
 		}
-		resizeBorderThickness = Math.Max(0, Math.Min(shadowSize, (int)WindowChrome.SystemResizeBorderThickness.Left - num));
+		resizeBorderThickness = Math.Max(0, Math.Min(shadowSize, (int)WindowChrome.SystemResizeBorderThickness.Left - windowResizeBorderThickness));
 		BindPrimaryWindow(primaryWindow);
 		shadowChrome = CreateDropShadowChrome();
 		base.AllowsTransparency = true;
@@ -132,16 +130,16 @@ internal class WindowChromeShadow : Window
 
 	private ResizeOperation GetResizeOperation(Point position)
 	{
-		bool flag = false;
+		bool canResize = false;
 		if (primaryWindow != null)
 		{
 			ResizeMode resizeMode = primaryWindow.ResizeMode;
 			if (resizeMode == ResizeMode.CanResize || resizeMode == ResizeMode.CanResizeWithGrip)
 			{
-				flag = primaryWindow.WindowState == WindowState.Normal;
+				canResize = primaryWindow.WindowState == WindowState.Normal;
 			}
 		}
-		if (flag)
+		if (canResize)
 		{
 			Rect rect = new Rect(0.0, 0.0, base.ActualWidth, base.ActualHeight);
 			rect.Inflate(resizeBorderThickness - shadowSize, resizeBorderThickness - shadowSize);
@@ -222,7 +220,7 @@ internal class WindowChromeShadow : Window
 
 	private void UpdateClip()
 	{
-		base.Clip = new CombinedGeometry(GeometryCombineMode.Exclude, new RectangleGeometry(new Rect(0.0, 0.0, base.Width, base.Height)), new RectangleGeometry(new Rect(shadowSize, shadowSize, Math.Max(0.0, base.Width - (double)(2 * shadowSize) - 1.0), Math.Max(0.0, base.Height - (double)(2 * shadowSize) - 1.0))));
+		base.Clip = new CombinedGeometry(GeometryCombineMode.Exclude, new RectangleGeometry(new Rect(0.0, 0.0, base.Width, base.Height)), new RectangleGeometry(new Rect(shadowSize, shadowSize, Math.Max(0.0, base.Width - 2 * shadowSize - 1.0), Math.Max(0.0, base.Height - 2 * shadowSize - 1.0))));
 	}
 
 	private void UpdateShadowChromeColor()
@@ -290,13 +288,13 @@ internal class WindowChromeShadow : Window
 				base.Owner = primaryWindow.Owner;
 			}
 		}
-		if (!(primaryWindowHandle != IntPtr.Zero))
+		if (primaryWindowHandle == IntPtr.Zero)
 		{
 			return;
 		}
-		if (ownerHandle != IntPtr.Zero)
+		if (handle != IntPtr.Zero)
 		{
-			NativeMethods.UpdateZOrderBehind(primaryWindowHandle, ownerHandle);
+			NativeMethods.UpdateZOrderBehind(primaryWindowHandle, handle);
 		}
 	}
 
@@ -336,7 +334,7 @@ internal class WindowChromeShadow : Window
 			return;
 		}
 		EnsurePrimaryWindowHandle();
-		if (!(primaryWindowHandle != IntPtr.Zero))
+		if (primaryWindowHandle == IntPtr.Zero)
 		{
 			return;
 		}
@@ -362,10 +360,10 @@ internal class WindowChromeShadow : Window
 		case 2:
 		{
 			Point position = e.GetPosition(this);
-			ResizeOperation position2 = GetResizeOperation(position);
-			if (position2 != ResizeOperation.None)
+			ResizeOperation resizeOperation = GetResizeOperation(position);
+			if (resizeOperation != ResizeOperation.None)
 			{
-				NativeMethods.NotifyNonClientDoubleClick(primaryWindowHandle, position2);
+				NativeMethods.NotifyNonClientDoubleClick(primaryWindowHandle, resizeOperation);
 			}
 			break;
 		}
@@ -395,11 +393,11 @@ internal class WindowChromeShadow : Window
 	protected override void OnSourceInitialized(EventArgs e)
 	{
 		base.OnSourceInitialized(e);
-		ownerHandle = new WindowInteropHelper(this).Handle;
-		if (ownerHandle != IntPtr.Zero)
+		handle = new WindowInteropHelper(this).Handle;
+		if (handle != IntPtr.Zero)
 		{
-			NativeMethods.ApplyToolWindowExStyle(ownerHandle);
-			HwndSource.FromHwnd(ownerHandle).AddHook(WndProc);
+			NativeMethods.ApplyToolWindowExStyle(handle);
+			HwndSource.FromHwnd(handle).AddHook(WndProc);
 		}
 	}
 
