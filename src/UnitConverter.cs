@@ -74,15 +74,15 @@ public class UnitConverter : TypeConverter {
 	private static InstanceDescriptor? ConvertTo_CreateInstanceDescriptor(object changeValue) {
 		var unit = (Unit)changeValue;
 		MemberInfo? member = null;
-		object[]? objArray = null;
+		object[]? arguments = null;
 		if (unit.IsEmpty) {
 			member = typeof(Unit).GetField(DrawingContextWrapper.Decode("ĝēÖÅ", 2));
 		}
 		else {
 			member = typeof(Unit).GetConstructor(new Type[] { typeof(double), typeof(UnitType) });
-			objArray = new object[] { unit.Value, unit.Type };
+			arguments = new object[] { unit.Value, unit.Type };
 		}
-		if (member != null) return new InstanceDescriptor(member, objArray);
+		if (member != null) return new InstanceDescriptor(member, arguments);
 		return null;
 	}
 }

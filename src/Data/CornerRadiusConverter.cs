@@ -35,9 +35,9 @@ public class CornerRadiusConverter : IValueConverter
 
 	private static Corners GetCorners(object parameter)
 	{
-		if (parameter is Corners)
+		if (parameter is Corners corners)
 		{
-			return (Corners)parameter;
+			return corners;
 		}
 		if (parameter is string value)
 		{
@@ -56,8 +56,7 @@ public class CornerRadiusConverter : IValueConverter
 	{
 		if (InversionOrientation.HasValue)
 		{
-			Orientation orientation = InversionOrientation.Value;
-			switch (orientation)
+			switch (InversionOrientation.Value)
 			{
 			case Orientation.Horizontal:
 				break;
@@ -85,13 +84,13 @@ public class CornerRadiusConverter : IValueConverter
 	{
 		Corners corners = GetCorners(parameter);
 		CornerRadius cornerRadius = default(CornerRadius);
-		if (value is double)
+		if (value is double radius)
 		{
-			cornerRadius = cornerRadius.SetCorners(corners, (double)value);
+			cornerRadius = cornerRadius.SetCorners(corners, radius);
 		}
-		else if (value is CornerRadius)
+		else if (value is CornerRadius sourceCornerRadius)
 		{
-			cornerRadius = cornerRadius.SetCorners(corners, (CornerRadius)value);
+			cornerRadius = cornerRadius.SetCorners(corners, sourceCornerRadius);
 		}
 		return InvertOrientation(cornerRadius);
 	}

@@ -27,7 +27,7 @@ public class DateTimeFormatPatternConverter : IValueConverter
 		{
 			if (!(parameter is string format))
 			{
-				return dateTime.ToString((!(parameter is DateTimeFormatPattern dateTimeFormatPattern)) ? default(DateTimeFormatPattern) : dateTimeFormatPattern, culture);
+				return dateTime.ToString(parameter is DateTimeFormatPattern dateTimeFormatPattern ? dateTimeFormatPattern : default(DateTimeFormatPattern), culture);
 			}
 			return dateTime.ToString(format, culture);
 		}

@@ -21,7 +21,7 @@ namespace QuaneniaSoftware.Windows.Data
 		/// <returns>An object value containing the converted value.</returns>
 		public virtual object Convert(object value, Type targetType, object parameter, CultureInfo culture) {
 			if (value is double)
-				value = (double)(double)value;
+				value = (double)value;
 			else if (value is int)
 				value = (double)(int)value;
 			else if (value is float)
@@ -45,7 +45,7 @@ namespace QuaneniaSoftware.Windows.Data
 		/// <returns>An object value containing the converted value.</returns>
 		public virtual object ConvertBack(object value, Type targetType, object parameter, CultureInfo culture) {
 			if (value is double)
-				value = (double)(double)value;
+				value = (double)value;
 			else if (value is int)
 				value = (double)(int)value;
 			else if (value is float)

@@ -45,8 +45,7 @@ namespace QuaneniaSoftware.Windows.Media
 		}
 
 		private bool CanConvert(DependencyObject sourceItem) {
-			var imageSourceContent = sourceItem;
-			if (imageSourceContent != null) {
+			if (sourceItem != null) {
 				if (this.Mode != ImageSourceContentConversionMode.Monochrome) return true;
 				return GetCanConvertToMonochrome(sourceItem);
 			}
